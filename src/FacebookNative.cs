@@ -5,6 +5,7 @@ using UnityEngine;
 
 using Facebook.MiniJSON;
 using Facebook.Unity;
+using Analytics;
 
 public class FacebookNative : MonoBehaviourSingleton<FacebookNative>
 {

@@ -289,7 +289,7 @@ public class PanelDetached : Panel {
 			return;
 		}
 
-		Interface.mPanelQuestion.Set (Helper.IsWindowsPhone() ? TranslateState.QuestionRepairCarWP : TranslateState.QuestionRepairCar, onYes, Show, Helper.IsWindowsPhone() ? 10 : 1);
+		Interface.mPanelQuestion.Set (Helper.IsWindowsPhone() ? TranslateState.CoinsAttachAllWP : TranslateState.CoinsAttachAll, onYes, Show, Helper.IsWindowsPhone() ? 10 : 1);
 		Interface.mPanelQuestion.Show();
 
 		//Audio

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using Analytics;
 
 /// <summary>
 /// Settings panel: sound volumes, graphics quality, social and leaderboard sign-in, ad removal and
@@ -186,10 +187,10 @@ public class PanelGameSettings : PanelMain {
 	public void		OnRank() {
         // Android wording names Google Play Games; every other platform gets the Game Center text.
         if (UnityNative.IsRankConnected() == false) {
-            Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayGamesEnable : TranslateState.QuestionGameCenterEnable, 
+            Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayEnable : TranslateState.QuestionGameCenterEnable, 
             							 ChangeRank);
         } else {
-            Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayGamesDisable: TranslateState.QuestionGameCenterDisable, 
+            Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayDisable: TranslateState.QuestionGameCenterDisable, 
 		                                 ChangeRank);
 		}
 		

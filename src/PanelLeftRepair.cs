@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using UnityEngine.UI;
+using Analytics;
 
 /// <summary>
 /// Side panel for a running repair minigame, with progress display and a paid instant finish.

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
+using Analytics;
 
 /// <summary>
 /// Script for panel main.

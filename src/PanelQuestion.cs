@@ -20,7 +20,7 @@ public class PanelQuestion : Panel
 	/// <summary>
 	/// Stores the callbacks for the next answer; a null callback just closes the panel.
 	/// </summary>
-	public void Set(TranslateState state, EventQuestion yes, EventQuestion no)
+	public void Set(TranslateState state, EventQuestion yes, EventQuestion no = null)
 	{
 		mQuestion.text = Localization.Get(state);
 		onYes = yes;

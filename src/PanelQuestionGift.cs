@@ -34,7 +34,7 @@ public class PanelQuestionGift : Panel
 		mGiftCash.gameObject.SetActive(false);
 
 		// Any gift type other than coins is shown as cash.
-		if(Native.mGiftType == Native.GiftType.Coins)
+		if(Native.mGiftType == GiftState.Coins)
 		{
 			mGiftCoins.gameObject.SetActive(true);
 			mGiftCoinsCount.text = Native.mGiftCount.ToString();

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GamePanels;
 
 /// <summary>
 /// Right side panel with the back, detached-parts and delete-car buttons of the current workshop

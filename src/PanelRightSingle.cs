@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GamePanels;
 
 /// <summary>
 /// Side panel with one button whose action is rebound by each caller.

@@ -3,7 +3,7 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using GamePanels;
+using Analytics;
 
 /// <summary>
 /// Service screen for one order: repair group buttons, the part list of the selected group, rewards

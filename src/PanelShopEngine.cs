@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GamePanels;
 
 /// <summary>
 /// Engine shop laid out as columns of three items, like the chassis shop.

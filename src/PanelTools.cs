@@ -36,7 +36,7 @@ public class PanelTools : PanelMain
 	{
 		foreach(ToolItem mItem in mItems)
 		{
-			if(mItem.mTool.mData.mType == ToolType.Car)
+			if(mItem.mTool.mData.mType == ToolType.Toolbox)
 			{
 				// The set values count from 1 while tool indices count from 0; a set value of 0
 				// highlights nothing.

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Analytics;
 
 /// <summary>
 /// A task the player holds: its definition, the target count, progress so far and whether the

@@ -662,7 +662,7 @@ public class Tutorial : MonoBehaviour {
 		case TutorialState.TasksCoins:
 			Interface.mPanelTutorial.SetPosition (new Vector2 (0f, -50f));
 			// The text changes with the platform. Windows Phone gets the gems variant.
-			Interface.mPanelTutorial.SetInfo (Helper.IsWindowsPhone () ? TranslateState.TutorialTasksCoinsGems : TranslateState.TutorialTasksCoinsFree, TranslateState.Continue);
+			Interface.mPanelTutorial.SetInfo (Helper.IsWindowsPhone () ? TranslateState.TutorialTasksCoinsWP : TranslateState.TutorialTasksCoins, TranslateState.Continue);
 			Interface.DisableArrow ();
 			PanelBottomState (false, false);
 

@@ -128,13 +128,13 @@ public class Workshop : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Only Tire and Vulcanization are matched; any other tool type returns null.
+	/// Only Toolbox and Vulcanization are matched; any other tool type returns null.
 	/// </summary>
 	public GameObject ToolActive(ToolType type)
 	{
 		foreach (Transform n in transform)
 		{
-			if (type == ToolType.Tire && n.name.Contains("Narzedzia"))
+			if (type == ToolType.Toolbox && n.name.Contains("Narzedzia"))
 				return n.gameObject;
 			else if (type == ToolType.Vulcanization && n.name.Contains("Wulkanizacja"))
 				return n.gameObject;

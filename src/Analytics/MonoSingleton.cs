@@ -5,7 +5,7 @@ namespace Analytics
     /// <summary>
     /// Lazy singleton: reuses a T already in the scene, or creates a new GameObject holding one.
     /// </summary>
-    public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
+    public class MonoBehaviourSingleton<T> : MonoBehaviour where T : MonoBehaviour
     {
         private static T s_Instance;
         private static bool s_IsDestroyed = false;

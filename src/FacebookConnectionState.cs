@@ -1,0 +1,9 @@
+/// <summary>
+/// Facebook Connection State
+/// </summary>
+public enum FacebookConnectionState
+    {
+        Disconnected,
+        Connecting,
+        Connected,
+    }

@@ -1,0 +1,8 @@
+/// <summary>
+/// Gift State
+/// </summary>
+public enum GiftState
+    {
+        Coins,
+        Cash,
+    }

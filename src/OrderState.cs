@@ -1,0 +1,10 @@
+/// <summary>
+/// Order State
+/// </summary>
+public enum OrderState
+    {
+        Client,
+        Auction,
+        WIN,
+        LOSE,
+    }

@@ -1,0 +1,9 @@
+/// <summary>
+/// Order Status State
+/// </summary>
+public enum OrderStatusState
+    {
+        None,
+        Parking,
+        Workshop,
+    }

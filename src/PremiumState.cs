@@ -1,0 +1,9 @@
+/// <summary>
+/// Premium State
+/// </summary>
+public enum PremiumState
+    {
+        None,
+        Base,
+        Part,
+    }

@@ -1,0 +1,9 @@
+/// <summary>
+/// Rank Connection State
+/// </summary>
+public enum RankConnectionState
+    {
+        Disconnected,
+        Connecting,
+        Connected,
+    }

@@ -1,0 +1,8 @@
+/// <summary>
+/// Task Master State
+/// </summary>
+public enum TaskMasterState
+    {
+        None,
+        Level,
+    }

@@ -1,0 +1,10 @@
+/// <summary>
+/// Task State
+/// </summary>
+public enum TaskState
+    {
+        Cyclic,
+        Master,
+        Career,
+        Common,
+    }

@@ -1,0 +1,9 @@
+/// <summary>
+/// Tool Type
+/// </summary>
+public enum ToolType
+    {
+        None,
+        Toolbox,
+        Vulcanization,
+    }
