@@ -122,11 +122,17 @@ namespace UnityEngine
 				if (type.IsInstanceOfType(c)) return c;
 			}
 			if (!mPlaceholder) return null;
-			// A placeholder stands for content that is not here: what is asked of it is made.
+			// A placeholder stands for content that is not here: what is asked of it is made, and
+			// wakes at once, as the content would have when its scene or prefab was loaded.
 			if (type == typeof(Renderer)) type = typeof(MeshRenderer);
 			if (type == typeof(Collider)) type = typeof(BoxCollider);
-			return type.IsAbstract ? null : AddComponent(type);
+			if (type.IsAbstract) return null;
+			Component made = AddComponent(type);
+			if (made is MonoBehaviour b) Runtime.Materialized(b);
+			return made;
 		}
+
+		public T[] GetComponents<T>() { return mComponents.FindAll(c => c is T).ConvertAll(c => (T)(object)c).ToArray(); }
 
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 		public Component AddComponent(Type type)

@@ -33,6 +33,20 @@ namespace UnityEngine
 		}
 		public static void Pause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
 		public static void Quit() { Runtime.Broadcast("OnApplicationQuit", null); }
+
+		/// <summary>Every object active in the hierarchy, depth first.</summary>
+		public static List<GameObject> Objects() { return Runtime.AllObjects().FindAll(go => go.activeInHierarchy); }
+
+		/// <summary>The active object at a path, as GameObject.Find takes it, or null: nothing is made.</summary>
+		public static GameObject Find(string path)
+		{
+			return Objects().Find(go => Runtime.PathEnds(go.transform, path.TrimStart('/').Split('/'), path.StartsWith("/")));
+		}
+
+		/// <summary>The object's component of that type if it has one; nothing is made.</summary>
+		public static T Peek<T>(GameObject go) where T : Component { return go.mComponents.Find(c => c is T) as T; }
+
+		public static string PathOf(Transform t) { return t.parent == null ? "/" + t.name : PathOf(t.parent) + "/" + t.name; }
 	}
 
 	internal static class Runtime
@@ -95,6 +109,12 @@ namespace UnityEngine
 			if (!(c is MonoBehaviour b) || c.gameObject.mAsset) return;
 			if (mDefer > 0) mPending.Add(b);
 			else if (b.gameObject.activeInHierarchy) Wake(b);
+		}
+
+		/// <summary>A component made on a placeholder wakes even when its object is inactive.</summary>
+		internal static void Materialized(MonoBehaviour b)
+		{
+			if (!b.mAwoken && !b.gameObject.mAsset && mDefer == 0) Wake(b);
 		}
 
 		private static void Wake(MonoBehaviour b)

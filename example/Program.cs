@@ -1,0 +1,116 @@
+// The host: does the engine's part of running the game. It loads "Loading", runs frames, and
+// plays one command a line from standard input or from the file given as argument:
+//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | screen | quit
+// Option --data DIR sets the save folder. Logs go to standard error, screen to standard output.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public static class Program
+{
+	public static int Main(string[] args)
+	{
+		TextReader input = Console.In;
+		for (int i = 0; i < args.Length; i++)
+		{
+			if (args[i] == "--data") Host.persistentDataPath = args[++i];
+			else input = new StreamReader(args[i]);
+		}
+
+		Scenes.Register();
+		Host.LoadScene("Loading");
+		Host.Frame();
+
+		string line;
+		while ((line = input.ReadLine()) != null)
+		{
+			string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length == 0 || words[0].StartsWith("#")) continue;
+			if (words[0] == "quit") break;
+			string error = Run(words);
+			if (error != null) Console.Error.WriteLine(line + ": " + error);
+		}
+		Host.Quit();
+		return 0;
+	}
+
+	private static string Run(string[] words)
+	{
+		switch (words[0])
+		{
+			case "wait":
+				Host.Run(float.Parse(words[1], CultureInfo.InvariantCulture));
+				return null;
+			case "screen":
+				foreach (GameObject go in Host.Objects())
+				{
+					Text text = Host.Peek<Text>(go);
+					if (text != null && text.enabled) Console.WriteLine(Host.PathOf(go.transform) + ": " + text.text);
+				}
+				return null;
+			case "tap":
+				return Tap(words.Length > 1 ? words[1] : null);
+		}
+
+		GameObject target = words.Length > 1 ? Host.Find(words[1]) : null;
+		if (target == null) return "no active object there";
+		Button button = Host.Peek<Button>(target);
+		if (button != null && !button.interactable) return "the button is not interactable";
+		switch (words[0])
+		{
+			case "click":
+				if (button == null) return "no button there";
+				button.onClick.Invoke();
+				break;
+			case "send":
+				EventTrigger trigger = Host.Peek<EventTrigger>(target);
+				if (trigger != null && !trigger.enabled) return "the event trigger is disabled";
+				target.SendMessage(words[2], words.Length > 3 ? Argument(target, words[2], words[3]) : null);
+				break;
+			default:
+				return "unknown command";
+		}
+		Host.Frame();
+		return null;
+	}
+
+	/// <summary>A number, a word, or the path of an object whose component the method takes.</summary>
+	private static object Argument(GameObject target, string method, string word)
+	{
+		foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
+		{
+			MethodInfo m = b.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (m == null || m.GetParameters().Length != 1) continue;
+			Type type = m.GetParameters()[0].ParameterType;
+			if (typeof(Component).IsAssignableFrom(type)) return Host.Find(word)?.GetComponent(type);
+			if (type.IsEnum) return Enum.Parse(type, word);
+		}
+		double number;
+		return double.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (object)number : word;
+	}
+
+	/// <summary>Pointer down, a frame, pointer up, a frame; over the collider at path when given.</summary>
+	private static string Tap(string path)
+	{
+		Collider collider = null;
+		if (path != null)
+		{
+			GameObject go = Host.Find(path);
+			collider = go == null ? null : Host.Peek<Collider>(go);
+			if (collider == null) return "no collider there";
+		}
+		Host.mPointerCollider = collider;
+		Host.mPointerOverUI = false;
+		Host.mPointerPosition = collider == null ? new Vector2(Screen.width / 2, Screen.height / 2) : (Vector2)Camera.main.WorldToScreenPoint(collider.bounds.center);
+		Host.mPointerDown = true;
+		Host.Frame();
+		Host.mPointerDown = false;
+		Host.Frame();
+		Host.mPointerCollider = null;
+		return null;
+	}
+}

@@ -1,0 +1,43 @@
+// The engine's part of starting the game: the two scenes, as the roots their scene files would
+// hold. Everything else materializes on lookup (see ../shared/STANDIN.md).
+using UnityEngine;
+using UnityEngine.UI;
+
+public static class Scenes
+{
+	public static void Register()
+	{
+		Host.AddScene("Loading", () =>
+		{
+			Loading loading = GameObject.Find("/Loading").GetComponent<Loading>();
+			loading.ValueText = GameObject.Find("/Canvas/Panel/Value").GetComponent<Text>();
+		});
+
+		Host.AddScene("Main", () =>
+		{
+			// Level first: its Awake builds the data that the panels show.
+			GameObject.Find("/Level").GetComponent<Level>();
+			GameObject.Find("/GameInput").GetComponent<GameInput>();
+			GameObject.Find("/ToolScrew").GetComponent<ToolScrew>();
+			GameObject.Find("/UnitRepair").GetComponent<UnitRepair>();
+			GameObject.Find("/ComputerGame").GetComponent<ComputerGame>();
+			GameObject.Find("/FanBeltGame").GetComponent<FanBeltGame>();
+			GameObject.Find("/AirConditioning").GetComponent<AirConditioning>();
+
+			// Rows of the panels that walk their own children, one per entry of their data: seven
+			// licences, two buildings, six tools and six coin packs in each coin shop.
+			Transform canvas = GameObject.Find("/CanvasInterface").transform;
+			canvas.Find("PanelWorkshop/PanelLicense/Items/Panel").GetChild(6);
+			canvas.Find("PanelWorkshop/PanelWorkshopUpgrade").GetChild(1);
+			canvas.Find("PanelWorkshop/PanelTools").GetChild(5);
+			foreach (Transform shop in new Transform[] { canvas.Find("PanelOptions/PanelCoins"), canvas.Find("PanelCoinsInstant") })
+			{
+				for (PaymentState type = PaymentState.Coins_1; type <= PaymentState.Coins_6; type++)
+				{
+					shop.GetChild((int)type - 1).GetComponent<CoinItem>().Type = type;
+				}
+			}
+			canvas.GetComponent<Interface>();
+		});
+	}
+}
