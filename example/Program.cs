@@ -69,7 +69,12 @@ public static class Program
 			case "send":
 				EventTrigger trigger = Host.Peek<EventTrigger>(target);
 				if (trigger != null && !trigger.enabled) return "the event trigger is disabled";
-				target.SendMessage(words[2], words.Length > 3 ? Argument(target, words[2], words[3]) : null);
+				// The event is wired on the object at PATH; its handler is the first one found
+				// from there up the hierarchy, often the panel that holds the button.
+				GameObject receiver = target;
+				while (receiver != null && Argument(receiver, words[2], null) == null) receiver = receiver.transform.parent?.gameObject;
+				if (receiver == null) return "no " + words[2] + " there";
+				receiver.SendMessage(words[2], words.Length > 3 ? Argument(receiver, words[2], words[3]) : null);
 				break;
 			default:
 				return "unknown command";
@@ -78,17 +83,23 @@ public static class Program
 		return null;
 	}
 
-	/// <summary>A number, a word, or the path of an object whose component the method takes.</summary>
+	/// <summary>
+	/// A number, a word, or the path of an object whose component the method takes; with no word,
+	/// whether the object has the method at all (null when not).
+	/// </summary>
 	private static object Argument(GameObject target, string method, string word)
 	{
 		foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
 		{
 			MethodInfo m = b.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			if (m == null || m.GetParameters().Length != 1) continue;
+			if (m == null) continue;
+			if (word == null) return m;
+			if (m.GetParameters().Length != 1) continue;
 			Type type = m.GetParameters()[0].ParameterType;
 			if (typeof(Component).IsAssignableFrom(type)) return Host.Find(word)?.GetComponent(type);
 			if (type.IsEnum) return Enum.Parse(type, word);
 		}
+		if (word == null) return null;
 		double number;
 		return double.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (object)number : word;
 	}

@@ -71,7 +71,7 @@ namespace UnityEngine
 
 	public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM }
 
-	public enum SystemLanguage { Chinese, English, French, German, Italian, Japanese, Polish, Russian, Spanish, Unknown }
+	public enum SystemLanguage { Chinese, English, French, German, Italian, Japanese, Polish, Portuguese, Russian, Spanish }
 
 	public static class Application
 	{
@@ -87,7 +87,7 @@ namespace UnityEngine
 			get
 			{
 				string lang = Environment.GetEnvironmentVariable("LANG") ?? "";
-				string[] codes = { "zh", "en", "fr", "de", "it", "ja", "pl", "ru", "es" };
+				string[] codes = { "zh", "en", "fr", "de", "it", "ja", "pl", "pt", "ru", "es" };
 				int index = Array.IndexOf(codes, lang.Length >= 2 ? lang.Substring(0, 2) : lang);
 				return index < 0 ? SystemLanguage.English : (SystemLanguage)index;
 			}
