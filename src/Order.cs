@@ -753,6 +753,11 @@ public class Order
 		{
 			Data.AddValue(unit.mData.mCode);
 		}
+		// A loaded order keeps its detached parts as codes until its car is back in the bay.
+		foreach (string code in mUnitsDetachedCode)
+		{
+			Data.AddValue(code);
+		}
 	}
 
 	public void LoadData(DataGroup group)

@@ -511,8 +511,8 @@ public class PanelService : PanelMain
     {
         if (Helper.IsWindowsPhone())
         {
-            // Called with 10, the reveal cost here.
-            Player.SetCash(10);
+            // The reveal costs 10 cash here.
+            Player.SetCash(-10);
             CoinsEvent();
         }
         else

@@ -204,11 +204,9 @@ public class Task
         Data.AddGroup("Tasks");	//группа задач
         foreach (Task task in mList)    //перебираем список задач
         {
-            // Each task is stored under its definition code. Load reads the values in this order:
-            // done, then new, then showing.
+            // Each task is stored under its definition code: done, then new, then showing, the
+            // order Load reads them in.
             Data.AddData(task.mData.mCode, task.mDone);	//код + выполнено
-            // Save writes mNew before mShowing, but Load passes slot 1 as showing and slot 2 as
-            // new. The two flags swap on each load.
             Data.AddValue(task.mNew);	//загружено или нет (если не из основного списка)
             Data.AddValue(task.mShowing);	//запрос подтверждения
         }
@@ -238,7 +236,7 @@ public class Task
                             Task task = new Task(data); //создаем объект задачи
                             // Set runs before Add, so Add's Calculate and the career check work
                             // with the restored progress.
-                            task.Set(item.GetInt(0), item.GetBool(1), item.GetBool(2)); //загружаем задачи
+                            task.Set(item.GetInt(0), item.GetBool(2), item.GetBool(1)); //загружаем задачи
                             //добавляем задачу
 						    Add(task);
                         }
