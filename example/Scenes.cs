@@ -1,5 +1,6 @@
 // The engine's part of starting the game: the two scenes, as the roots their scene files would
 // hold. Everything else materializes on lookup (see ../shared/STANDIN.md).
+using System;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -24,9 +25,19 @@ public static class Scenes
 			GameObject.Find("/FanBeltGame").GetComponent<FanBeltGame>();
 			GameObject.Find("/AirConditioning").GetComponent<AirConditioning>();
 
+			// The menu pages, which their parents ask for only as PanelMain.
+			Transform canvas = GameObject.Find("/CanvasInterface").transform;
+			foreach (Type page in new Type[] { typeof(PanelWorkshopMain), typeof(PanelWorkshopUpgrade), typeof(PanelTools), typeof(PanelLicense), typeof(PanelShop), typeof(PanelParts) })
+			{
+				canvas.Find("PanelWorkshop/" + page.Name).gameObject.GetComponent(page);
+			}
+			foreach (Type page in new Type[] { typeof(PanelOptionsMain), typeof(PanelGameSettings), typeof(PanelCredits), typeof(PanelMoreGames) })
+			{
+				canvas.Find("PanelOptions/" + page.Name).gameObject.GetComponent(page);
+			}
+
 			// Rows of the panels that walk their own children, one per entry of their data: seven
 			// licences, two buildings, six tools and six coin packs in each coin shop.
-			Transform canvas = GameObject.Find("/CanvasInterface").transform;
 			canvas.Find("PanelWorkshop/PanelLicense/Items/Panel").GetChild(6);
 			canvas.Find("PanelWorkshop/PanelWorkshopUpgrade").GetChild(1);
 			canvas.Find("PanelWorkshop/PanelTools").GetChild(5);

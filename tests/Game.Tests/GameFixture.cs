@@ -2,19 +2,30 @@ using System;
 using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
+using System.Collections.Generic;
+using System.Linq;
 using Xunit;
+using Xunit.Abstractions;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("StartFirst", "Game.Tests")]
 
 /// <summary>
 /// Starts the game once per test process, through the host's own scene registration: "Loading",
-/// then "Main" with every Init, the load and the tutorial.
+/// then "Main" with every Init, the load and the tutorial. The "Start" collection runs first, on
+/// the new player's game; the "Game" collection plays on after the tutorial.
 /// </summary>
 public class GameFixture
 {
+	private static GameFixture mGame;
 	public string mLoadingText;
 
-	public GameFixture()
+	public static GameFixture Get()
+	{
+		return mGame ?? (mGame = new GameFixture());
+	}
+
+	private GameFixture()
 	{
 		Host.persistentDataPath = NewFolder();
 		Scenes.Register();
@@ -42,9 +53,28 @@ public class GameFixture
 	{
 		Host.persistentDataPath = Data.mPathLoad = NewFolder();
 	}
+
+	/// <summary>
+	/// Finishes the tutorial once its order is there, as its last step does.
+	/// </summary>
+	public static void EndTutorial()
+	{
+		while (Tutorial.mActive && Order.mList.Count == 0)
+		{
+			Host.Frame();
+		}
+		if (Tutorial.mActive)
+		{
+			Tutorial.CompleteTutorial();
+			Host.Frame();
+		}
+	}
 }
 
-[CollectionDefinition("Game")]
-public class GameCollection : ICollectionFixture<GameFixture>
+public class StartFirst : ITestCollectionOrderer
 {
+	public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections)
+	{
+		return collections.OrderBy(c => c.DisplayName == "Start" ? 0 : 1);
+	}
 }

@@ -3,15 +3,10 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-[Collection("Game")]
+[Collection("Start")]
 public class StartTests
 {
-	private GameFixture mGame;
-
-	public StartTests(GameFixture game)
-	{
-		mGame = game;
-	}
+	private GameFixture mGame = GameFixture.Get();
 
 	[Fact]
 	public void StartShowsLoadingTextThenTopBarAndFirstOrder()

@@ -1,0 +1,86 @@
+using UnityEngine.UI;
+using Xunit;
+
+[Collection("Game")]
+public class PlayerTests
+{
+	public PlayerTests()
+	{
+		GameFixture.Get();
+		GameFixture.EndTutorial();
+		GameFixture.NewData();
+	}
+
+	[Fact]
+	public void PointsPastTheStepRaiseTheLevelAndItsPopup()
+	{
+		Interface.mPanelEndTask.HideSilent();
+		Interface.mPanelEndStatistic.HideSilent();
+		Player.mLevel = 3;
+		Player.mPointsLevelUpStep = 300;
+		Player.mPointsLevelUp = 250;
+
+		Player.SetPoints(100);
+		Assert.Equal(4, Player.mLevel);
+		Assert.Equal(50, Player.mPointsLevelUp);
+		Assert.True(Player.mInfoLevel);
+
+		Player.ShowInfo();
+		Assert.True(Interface.mPanelLevel.gameObject.activeSelf);
+		Assert.False(Player.mInfoLevel);
+		Assert.Contains("4", Interface.mPanelLevel.transform.Find("Title").GetComponent<Text>().text);
+		Assert.Equal("50/" + Player.mPointsLevelUpStep, Interface.mPanelTop.transform.Find("Player/Points").GetComponent<Text>().text);
+		Interface.mPanelLevel.HideSilent();
+	}
+
+	[Fact]
+	public void BuyByCoinsPaysOnlyWhenTheCoinsAreThere()
+	{
+		bool ok = false, failed = false;
+		Player.mCoins = 5;
+		Player.BuyByCoins(3, () => ok = true, () => failed = true);
+		Assert.True(ok);
+		Assert.False(failed);
+		Assert.Equal(2, Player.mCoins);
+
+		ok = false;
+		Player.BuyByCoins(3, () => ok = true);
+		Assert.False(ok);
+		Assert.Equal(2, Player.mCoins);
+		Assert.True(Interface.mPanelCoinsInstant.gameObject.activeSelf);
+		Interface.mPanelCoinsInstant.HideSilent();
+	}
+
+	[Fact]
+	public void SavedMoneyLevelAndFlagsComeBack()
+	{
+		Player.mCash = 1234;
+		Player.mCoins = 56;
+		Player.mLevel = 7;
+		Player.mPointsLevelUp = 89;
+		Player.mAdvertising = false;
+		Player.mTutorialRepair = true;
+		Native.mConsuming.Add("pack");
+		Player.Save();
+
+		Player.mCash = 0;
+		Player.mCoins = 0;
+		Player.mLevel = 1;
+		Player.mPointsLevelUp = 0;
+		Player.mAdvertising = true;
+		Player.mTutorialRepair = false;
+		Native.mConsuming.Clear();
+		Player.Load();
+
+		Assert.Equal(1234, Player.mCash);
+		Assert.Equal(56, Player.mCoins);
+		Assert.Equal(7, Player.mLevel);
+		Assert.Equal(89, Player.mPointsLevelUp);
+		Assert.Equal(700, Player.mPointsLevelUpStep);
+		Assert.False(Player.mAdvertising);
+		Assert.True(Player.mTutorialRepair);
+		Assert.Equal(new[] { "pack" }, Native.mConsuming);
+		Player.mAdvertising = true;
+		Native.mConsuming.Clear();
+	}
+}
