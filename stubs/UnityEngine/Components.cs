@@ -175,7 +175,7 @@ namespace UnityEngine
 	{
 		public Color color = Color.white;
 		public Texture mainTexture;
-		public Shader shader;
+		public Shader shader = Shader.Find("Standard");
 		private Dictionary<string, object> mValues = new Dictionary<string, object>();
 
 		public void SetColor(string name, Color value) { mValues[name] = value; }

@@ -24,7 +24,8 @@ namespace UnityEngine
 
 		/// <summary>A scene: what build makes are its roots.</summary>
 		public static void AddScene(string name, Action build) { mScenes[name] = build; }
-		public static void LoadScene(string name) { Runtime.LoadScene(name); }
+		/// <summary>Additive: the scene's roots join those already loaded.</summary>
+		public static void LoadScene(string name, bool additive = false) { Runtime.LoadScene(name, additive); }
 		public static void Frame(float deltaTime = 1f / 30f) { Runtime.Frame(deltaTime); }
 		public static void Run(float seconds)
 		{
@@ -335,11 +336,11 @@ namespace UnityEngine
 			Message(b, "OnDestroy", null);
 		}
 
-		internal static void LoadScene(string name)
+		internal static void LoadScene(string name, bool additive = false)
 		{
 			foreach (GameObject root in mRoots.ToArray())
 			{
-				if (!root.mKeep) Destroy(root, true);
+				if (!root.mKeep && !additive) Destroy(root, true);
 			}
 			Defer();
 			Guard(Host.mScenes[name]);

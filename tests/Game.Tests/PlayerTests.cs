@@ -16,6 +16,7 @@ public class PlayerTests
 	{
 		Interface.mPanelEndTask.HideSilent();
 		Interface.mPanelEndStatistic.HideSilent();
+		Player.mMiniGame = false;
 		Player.mLevel = 3;
 		Player.mPointsLevelUpStep = 300;
 		Player.mPointsLevelUp = 250;
