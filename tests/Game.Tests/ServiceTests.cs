@@ -1,4 +1,5 @@
 using UnityEngine;
+using Object = UnityEngine.Object;
 using Xunit;
 
 [Collection("Game")]
@@ -50,9 +51,18 @@ public class ServiceTests
 		return order;
 	}
 
+	/// <summary>
+	/// A tap on the unit selects it, and the detach button takes it off.
+	/// </summary>
 	private static void Select(Unit unit)
 	{
-		Player.mCar.SelectUnit(unit);
+		Host.mPointerCollider = unit.mCollision.GetComponent<Collider>();
+		Host.mPointerDown = true;
+		Host.Frame();
+		Host.mPointerDown = false;
+		Host.Frame();
+		Host.mPointerCollider = null;
+		Assert.Same(unit, Player.mCar.mSelectedUnit);
 		Interface.mPanelLeft.onDetach();
 		Host.Run(1);
 	}
@@ -119,5 +129,74 @@ public class ServiceTests
 		Assert.Equal(cash + order.mCash + (int)(order.mCash * Achievement.mWorkshopRank.mCount * 0.01f), Player.mCash);
 		Assert.Equal(points + order.mPlayerPoints, Achievement.mPlayerPoints.mCount);
 		Assert.Null(Player.mCar);
+	}
+
+	/// <summary>
+	/// The pointer pressed and moved one frame a step along the path, over the collider.
+	/// </summary>
+	private static void Drag(Collider over, int frames, System.Func<int, Vector2> path)
+	{
+		Host.mPointerCollider = over;
+		Host.mPointerDown = true;
+		for (int i = 0; i < frames; i++)
+		{
+			Host.mPointerPosition = path(i);
+			Host.Frame();
+		}
+		Host.mPointerDown = false;
+		Host.Frame();
+		Host.mPointerCollider = null;
+	}
+
+	[Fact]
+	public void TyreGameEndsOnceTheTyreIsOffInflatedInRangeAndBalanced()
+	{
+		// The vulcanizer's model, which is art: pivots for the two views and the car's wheel.
+		GameObject model = (GameObject)Resources.Load("Prefabs/Tools/Wulkanizacja1");
+		model.transform.Find("PivotUp").localPosition = new Vector3(0, 0, -2);
+		model.transform.Find("PivotSide").localPosition = new Vector3(-2, 0, 0);
+		model.transform.Find("WheelUp/KoloCar_1/Tire").GetComponent<Collider>();
+		model.transform.Find("WheelSide/KoloCar_1/Tire").GetComponent<Collider>();
+		Object.DestroyImmediate(Player.mVulcanization.gameObject);
+		Tool.SetTool(ToolType.Vulcanization, 1);
+		Player.mTutorialVulcanization = true;
+
+		Order order = CarBay.Accept(WheelAndCaliper());
+		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
+		wheel.mOrderUnit.mStatusType = UnitStatus.Yellow;
+		Select(wheel);
+		Detached(wheel);
+		Interface.mPanelDetached.OnRepair();
+		Assert.True(Player.mMiniGame);
+
+		// Turned off clockwise and back on the other way, a turn each, round the wheel's centre.
+		Collider tyre = Player.mVulcanization.transform.Find("WheelUp/KoloCar_1/Tire").GetComponent<Collider>();
+		Vector2 centre = new Vector2(Screen.width / 2, Screen.height / 2);
+		Drag(tyre, 40, i => centre + new Vector2((float)System.Math.Cos(-i * 0.2f), (float)System.Math.Sin(-i * 0.2f)) * 100);
+		Host.Run(1.2f);
+		Drag(tyre, 40, i => centre + new Vector2((float)System.Math.Cos(i * 0.2f), (float)System.Math.Sin(i * 0.2f)) * 100);
+		Assert.True(Interface.mPanelVulcanizationAir.gameObject.activeSelf);
+
+		// Too little air is not enough; the gauge must stop inside its band.
+		Interface.mPanelVulcanizationAir.onDownPlus();
+		Host.Run(1);
+		Interface.mPanelVulcanizationAir.onUpPlus();
+		Assert.Equal(UnitStatus.Yellow, wheel.mOrderUnit.mStatusType);
+		Interface.mPanelVulcanizationAir.onDownPlus();
+		Host.Run(2.4f);
+		Interface.mPanelVulcanizationAir.onUpPlus();
+		Host.Run(1);
+
+		// Balanced by flicking the wheel down until it has spun enough.
+		int vulcanized = Achievement.mVulcanized.mCount;
+		Collider side = Player.mVulcanization.transform.Find("WheelSide/KoloCar_1/Tire").GetComponent<Collider>();
+		for (int flick = 0; flick < 10 && Player.mMiniGame; flick++)
+		{
+			Drag(side, 10, i => centre - new Vector2(0, i * 40));
+			Host.Run(0.5f);
+		}
+		Assert.False(Player.mMiniGame);
+		Assert.Equal(UnitStatus.Green, wheel.mOrderUnit.mStatusType);
+		Assert.Equal(vulcanized + 1, Achievement.mVulcanized.mCount);
 	}
 }

@@ -22,6 +22,34 @@ public class StartTests
 		Assert.NotEmpty(Order.mList);
 	}
 
+	private static string TutorialText()
+	{
+		return Interface.mPanelTutorial.transform.Find("Info").GetComponent<UnityEngine.UI.Text>().text;
+	}
+
+	[Fact]
+	public void TutorialStepsAdvanceOnATapAndOnTheOrderButton()
+	{
+		Host.Run(1);
+		Assert.Equal(Localization.Get(TranslateState.TutorialWelcome), TutorialText());
+
+		Host.mPointerDown = true;
+		Host.Frame();
+		Host.mPointerDown = false;
+		Host.Frame();
+		Assert.Equal(Localization.Get(TranslateState.TutorialMainInfo), TutorialText());
+
+		Host.mPointerDown = true;
+		Host.Frame();
+		Host.mPointerDown = false;
+		Host.Frame();
+		Assert.Equal(Localization.Get(TranslateState.TutorialOrders), TutorialText());
+
+		Interface.mPanelTop.OnOrders();
+		Host.Frame();
+		Assert.Equal(Localization.Get(TranslateState.TutorialOrder), TutorialText());
+	}
+
 	[Fact]
 	public void DataWrittenIsReadBackAndMissingFileLoadsFalse()
 	{
