@@ -1,49 +1,17 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
-/// Shop row for one toolbox or vulcanizer tier, showing locked, buyable or owned state. The panel
-/// colours the selected one.
+/// Shop row for one toolbox or vulcanizer tier.
 /// </summary>
-public class ToolItem : MonoBehaviour
+public class ToolItem : TierItem
 {
 	[System.NonSerialized]
 	public Tool             mTool;
-	[System.NonSerialized]
-	public Button           mButton;
-	private Image           mIconLevel;
-	private Text            mCash;
-	private Text            mCoins;
-	private Text            mLevel;
-
-	private void Awake()
-	{
-		mButton = GetComponent<Button>();
-		mIconLevel = transform.Find("Level").GetComponent<Image>();
-		mCash = transform.Find("Cash/Count").GetComponent<Text>();
-		mCoins = transform.Find("Coins/Count").GetComponent<Text>();
-		mLevel = transform.Find("Level/Count").GetComponent<Text>();
-
-		// Coin prices are hidden on Windows Phone.
-		if(Helper.IsWindowsPhone())
-		{
-			transform.Find("Coins").gameObject.SetActive(false);
-		}
-	}
 
 	public void Set(Tool tool)
 	{
 		mTool = tool;
-
-		mCash.text = Helper.ToNumber(tool.mData.mCash);
-		mCoins.text = Helper.ToCoins(tool.mData.mCash);
-		mLevel.text = tool.mData.mLevel.ToString();
-
-		mButton.image.sprite = tool.mBought ? Content.mButtonNormal : Content.mButtonDisabled;
-		// Prices show only while the tier can be bought; above the player's level the badge shows.
-		mCash.transform.parent.gameObject.SetActive(!tool.mBought && tool.mData.mLevel <= Player.mLevel);
-		mCoins.transform.parent.gameObject.SetActive(!tool.mBought && tool.mData.mLevel <= Player.mLevel);
-		mIconLevel.gameObject.SetActive(!tool.mBought && tool.mData.mLevel > Player.mLevel);
+		Set(tool.mData.mCash, tool.mData.mLevel, tool.mBought);
 	}
 
 	public void OnClick()

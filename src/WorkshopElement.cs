@@ -1,49 +1,17 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
-/// Shop row for one tier of a workshop fitting, showing locked, buyable or owned state. The panel
-/// colours the selected one.
+/// Shop row for one tier of a workshop fitting.
 /// </summary>
-public class WorkshopElement : MonoBehaviour
+public class WorkshopElement : TierItem
 {
 	[System.NonSerialized]
 	public BuildingElement  mBuildingElement;
-	[System.NonSerialized]
-	public Button           mButton;
-	private Image           mIconLevel;
-	private Text            mCash;
-	private Text            mCoins;
-	private Text            mLevel;
-
-	private void Awake()
-	{
-		mButton = GetComponent<Button>();
-		mIconLevel = transform.Find("Level").GetComponent<Image>();
-		mCash = transform.Find("Cash/Count").GetComponent<Text>();
-		mCoins = transform.Find("Coins/Count").GetComponent<Text>();
-		mLevel = transform.Find("Level/Count").GetComponent<Text>();
-
-		// Coin prices are hidden on Windows Phone.
-		if(Helper.IsWindowsPhone())
-		{
-			transform.Find("Coins").gameObject.SetActive(false);
-		}
-	}
 
 	public void Set(BuildingElement element)
 	{
 		mBuildingElement = element;
-
-		mCash.text = Helper.ToNumber(element.mData.mCash);
-		mCoins.text = Helper.ToCoins(element.mData.mCash);
-		mLevel.text = element.mData.mLevel.ToString();
-
-		mButton.image.sprite = element.mBought ? Content.mButtonNormal : Content.mButtonDisabled;
-		// Prices show only while the tier can be bought; above the player's level the badge shows.
-		mCash.transform.parent.gameObject.SetActive(!element.mBought && element.mData.mLevel <= Player.mLevel);
-		mCoins.transform.parent.gameObject.SetActive(!element.mBought && element.mData.mLevel <= Player.mLevel);
-		mIconLevel.gameObject.SetActive(!element.mBought && element.mData.mLevel > Player.mLevel);
+		Set(element.mData.mCash, element.mData.mLevel, element.mBought);
 	}
 
 	public void OnClick()

@@ -189,9 +189,8 @@ namespace UnityEngine
 
 	public class Sprite : Object
 	{
-		public Texture2D texture { get; private set; }
 		public Rect rect { get; private set; }
-		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { texture = texture, rect = rect }; }
+		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { rect = rect }; }
 	}
 
 	public class AudioClip : Object { }
@@ -207,7 +206,7 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		private Dictionary<string, bool> mBools = new Dictionary<string, bool>();
-		public string mState;
+		private string mState;
 
 		public bool isInitialized { get { return gameObject.activeInHierarchy; } }
 		public bool GetBool(string name) { return mBools.TryGetValue(name, out bool value) && value; }
@@ -217,9 +216,8 @@ namespace UnityEngine
 
 	public class ParticleSystem : Component
 	{
-		public bool isPlaying { get; private set; }
-		public void Play() { isPlaying = true; }
-		public void Stop() { isPlaying = false; }
+		public void Play() { }
+		public void Stop() { }
 	}
 
 	public class Light : Behaviour { }

@@ -32,7 +32,6 @@ namespace UnityEngine
 			float end = Time.time + seconds;
 			while (Time.time < end - 0.0001f) Frame();
 		}
-		public static void Pause(bool pause) { Runtime.Broadcast("OnApplicationPause", pause); }
 		public static void Quit() { Runtime.Broadcast("OnApplicationQuit", null); }
 
 		/// <summary>Every object active in the hierarchy, depth first.</summary>

@@ -20,7 +20,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Moved, Stationary, Ended }
 
 	public struct Touch
 	{
@@ -30,7 +30,7 @@ namespace UnityEngine
 		public TouchPhase phase;
 	}
 
-	public enum KeyCode { None, C, L, Z, F1, F2, F8, F10 }
+	public enum KeyCode { C, L, Z, F1, F2, F8, F10 }
 
 	/// <summary>The pointer is Host's: the mouse's left button on a desktop, one finger on a mobile platform.</summary>
 	public static class Input
