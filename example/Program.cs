@@ -56,8 +56,8 @@ public static class Program
 				return Tap(words.Length > 1 ? words[1] : null);
 		}
 
-		GameObject target = words.Length > 1 ? Host.Find(words[1]) : null;
-		if (target == null) return "no active object there";
+		GameObject target = words.Length > 1 ? Wired(words[1]) : null;
+		if (target == null || !target.activeInHierarchy) return "no active object there";
 		Button button = Host.Peek<Button>(target);
 		if (button != null && !button.interactable) return "the button is not interactable";
 		switch (words[0])
@@ -96,12 +96,23 @@ public static class Program
 			if (word == null) return m;
 			if (m.GetParameters().Length != 1) continue;
 			Type type = m.GetParameters()[0].ParameterType;
-			if (typeof(Component).IsAssignableFrom(type)) return Host.Find(word)?.GetComponent(type);
+			if (typeof(Component).IsAssignableFrom(type)) return Wired(word)?.GetComponent(type);
 			if (type.IsEnum) return Enum.Parse(type, word);
 		}
 		if (word == null) return null;
 		double number;
 		return double.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (object)number : word;
+	}
+
+	/// <summary>
+	/// An object of the scene, shown or not, by its path from a root; under a placeholder the
+	/// scene's missing objects are made, as lookups make them.
+	/// </summary>
+	private static GameObject Wired(string path)
+	{
+		string[] parts = path.TrimStart('/').Split('/', 2);
+		Transform root = Host.Find("/" + parts[0])?.transform;
+		return (parts.Length == 1 || root == null ? root : root.Find(parts[1]))?.gameObject;
 	}
 
 	/// <summary>Pointer down, a frame, pointer up, a frame; over the collider at path when given.</summary>

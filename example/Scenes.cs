@@ -38,14 +38,14 @@ public static class Scenes
 
 			// Rows of the panels that walk their own children, one per entry of their data: seven
 			// licences, two buildings, six tools and six coin packs in each coin shop.
-			canvas.Find("PanelWorkshop/PanelLicense/Items/Panel").GetChild(6);
-			canvas.Find("PanelWorkshop/PanelWorkshopUpgrade").GetChild(1);
-			canvas.Find("PanelWorkshop/PanelTools").GetChild(5);
-			foreach (Transform shop in new Transform[] { canvas.Find("PanelOptions/PanelCoins"), canvas.Find("PanelCoinsInstant") })
+			for (int i = 1; i <= 7; i++) canvas.Find("PanelWorkshop/PanelLicense/Items/Panel/Licence" + i);
+			for (int i = 1; i <= 2; i++) canvas.Find("PanelWorkshop/PanelWorkshopUpgrade/Building" + i);
+			for (int i = 1; i <= 6; i++) canvas.Find("PanelWorkshop/PanelTools/Tool" + i);
+			foreach (string shop in new string[] { "PanelOptions/PanelCoins/", "PanelCoinsInstant/" })
 			{
 				for (PaymentState type = PaymentState.Coins_1; type <= PaymentState.Coins_6; type++)
 				{
-					shop.GetChild((int)type - 1).GetComponent<CoinItem>().Type = type;
+					canvas.Find(shop + type).GetComponent<CoinItem>().Type = type;
 				}
 			}
 			canvas.GetComponent<Interface>();
