@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
@@ -83,5 +84,39 @@ public class PlayerTests
 		Assert.Equal(new[] { "pack" }, Native.mConsuming);
 		Player.mAdvertising = true;
 		Native.mConsuming.Clear();
+	}
+
+	[Fact]
+	public void ChosenQualityAndVolumesAreSavedAndAppliedAtStart()
+	{
+		Interface.mPanelGameSettings.SetLow();
+		Interface.mPanelGameSettings.mMusic.value = 0.25f;
+		Interface.mPanelGameSettings.onChangeMusic();
+		Player.Save();
+		Interface.mPanelGameSettings.SetHigh();
+		Player.mMusic = 1f;
+
+		Player.Load();
+		Player.SetQuality();
+		Assert.Equal(0, Player.mQuality);
+		Assert.Equal(0, QualitySettings.level);
+		Assert.Equal(0.25f, Player.mMusic);
+		Assert.Equal(0.25f, Interface.mPanelGameSettings.mMusic.value);
+		Interface.mPanelGameSettings.SetHigh();
+	}
+
+	[Fact]
+	public void StatisticsShowTheMoneyEarnedNotSpent()
+	{
+		int earned = Achievement.mCash.mCount;
+		Player.SetCash(500);
+		Player.SetCash(-200);
+
+		Interface.mPanelStatistics.Show();
+		Host.Frame();
+		StatisticsItem item = Interface.mPanelStatistics.mItems.Find(i => i.mStatistics == Achievement.mCash);
+		item.onClick();
+		Assert.Equal(Helper.ToCash(earned + 500), Interface.mPanelStatistics.mPanelStaticticsInfo.transform.Find("Icon/Count").GetComponent<Text>().text);
+		Interface.mPanelStatistics.HideSilent();
 	}
 }

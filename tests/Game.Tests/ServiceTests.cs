@@ -199,4 +199,51 @@ public class ServiceTests
 		Assert.Equal(UnitStatus.Green, wheel.mOrderUnit.mStatusType);
 		Assert.Equal(vulcanized + 1, Achievement.mVulcanized.mCount);
 	}
+
+	[Fact]
+	public void ParkedCarKeepsItsOrderAndComesBackToTheBay()
+	{
+		Order order = CarBay.Accept(WheelAndCaliper());
+		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
+		Select(wheel);
+
+		Interface.mPanelRightSingle.transform.Find("Button").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+		Interface.mPanelQuestion.OnYes();
+		Assert.Null(Player.mCar);
+		ParkingItem item = Interface.mPanelParking.mItems.Find(i => i.mOrder == order);
+		Assert.Equal(OrderStatusState.Parking, order.mStatus);
+
+		item.OnClick();
+		Interface.mPanelQuestion.OnYes();
+		Assert.Same(order, Player.mCar.mOrder);
+		Assert.DoesNotContain(Interface.mPanelParking.mItems, i => i.mOrder == order);
+		Assert.False(Player.mCar.GetUnitByName("C1_K4_Kolo").mAttached);
+	}
+
+	[Fact]
+	public void AuctionWonByBiddingIsPaidAndTheCarParked()
+	{
+		Player.mCash = 1000000;
+		Order auction = new Order().Generate(OrderState.Auction);
+		Interface.mPanelAuctions.Add(auction);
+		Interface.mPanelTop.OnAuctions();
+		Interface.mPanelAuctions.mItems.Find(i => i.mOrder == auction).OnClick();
+		UnityEngine.UI.Button bid = Interface.mPanelAuction.transform.Find("BidUp").GetComponent<UnityEngine.UI.Button>();
+
+		int won = Achievement.mAuction.mCount;
+		for (int i = 0; i < 200 && Interface.mPanelAuction.gameObject.activeSelf && Achievement.mAuction.mCount == won; i++)
+		{
+			if (bid.interactable)
+			{
+				Interface.mPanelAuction.onBidUp();
+			}
+			Host.Run(0.5f);
+		}
+
+		Assert.Equal(won + 1, Achievement.mAuction.mCount);
+		Assert.Equal(1000000 - auction.mCosts, Player.mCash);
+		Assert.True(auction.mCosts > 0);
+		Interface.mPanelQuestion.OnNo();
+		Assert.Contains(Interface.mPanelParking.mItems, i => i.mOrder == auction);
+	}
 }

@@ -11,7 +11,7 @@ public class TaskTests
 	}
 
 	[Fact]
-	public void UnseenTaskComesBackUnseenAndRaisesItsPopupWhenDone()
+	public void UnseenTaskComesBackUnseenAndWhenDoneItsPopupGivesTheReward()
 	{
 		Task.mList.ForEach(t => Interface.mPanelTasks.Remove(t));
 		Task.mList.Clear();
@@ -31,5 +31,17 @@ public class TaskTests
 		loaded.mDone = loaded.mCount;
 		loaded.Calculate();
 		Assert.True(Player.mInfoTask);
+
+		Interface.mPanelLevel.HideSilent();
+		Interface.mPanelEndStatistic.HideSilent();
+		Player.mMiniGame = false;
+		int coins = Player.mCoins = 0;
+		int tasks = Achievement.mTasks.mCount;
+		Player.ShowInfo();
+		Assert.True(Interface.mPanelEndTask.gameObject.activeSelf);
+		Interface.mPanelEndTask.onClick();
+		Assert.Equal(loaded.mData.mCoins, Player.mCoins);
+		Assert.Equal(tasks + 1, Achievement.mTasks.mCount);
+		Assert.DoesNotContain(loaded, Task.mList);
 	}
 }
