@@ -246,4 +246,31 @@ public class ServiceTests
 		Interface.mPanelQuestion.OnNo();
 		Assert.Contains(Interface.mPanelParking.mItems, i => i.mOrder == auction);
 	}
+
+	[Fact]
+	public void MissingPartIsBoughtAndThePaidAttachAllFinishesTheOrder()
+	{
+		Order order = WheelAndCaliper();
+		order.mUnits.RemoveAt(1);
+		order.mUnits[0].mStatus = Order.mMissing;
+		order.mUnits[0].mStatusType = order.mUnits[0].mStatusBaseType = UnitStatus.Miss;
+		CarBay.Accept(order);
+		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
+		Assert.Contains(wheel, order.mUnitsDetached);
+
+		int cash = Player.mCash = 10000;
+		Detached(wheel);
+		Assert.True(Interface.mPanelMissingChoose.gameObject.activeSelf);
+		Interface.mPanelMissingChoose.onCash();
+		Assert.Equal(UnitStatus.Green, wheel.mOrderUnit.mStatusType);
+		Assert.Equal(cash - wheel.mData.mPrice, Player.mCash);
+		Assert.Equal(wheel.mData.mPrice, order.mCosts);
+
+		Player.mCoins = 5;
+		Interface.mPanelDetached.onCoins();
+		Interface.mPanelQuestion.OnYes();
+		Assert.Equal(4, Player.mCoins);
+		Assert.True(wheel.mAttached);
+		Assert.True(Interface.mPanelEndOrder.gameObject.activeSelf);
+	}
 }
