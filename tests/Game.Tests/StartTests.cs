@@ -14,7 +14,6 @@ public class StartTests
 		Assert.Equal(Localization.Get(TranslateState.Loading), mGame.mLoadingText);
 		Assert.NotEqual("???", mGame.mLoadingText);
 
-		Interface.mPanelTop.Refresh();
 		Assert.Equal(Helper.ToNumber(Player.mCash), Interface.mPanelTop.transform.Find("Cash/Count").GetComponent<UnityEngine.UI.Text>().text);
 		Assert.Equal(Player.mLevel.ToString(), Interface.mPanelTop.transform.Find("Player/Level").GetComponent<UnityEngine.UI.Text>().text);
 
