@@ -273,4 +273,43 @@ public class ServiceTests
 		Assert.True(wheel.mAttached);
 		Assert.True(Interface.mPanelEndOrder.gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void EachRepairMiniGameOpensForItsPartAndItsCoinShortcutFinishesIt()
+	{
+		Order order = WheelAndCaliper();
+		order.mUnits.Clear();
+		foreach (string name in new string[] { "C1_W_Komputer", "C1_S_Pasek", "C1_W_Klimatyzator" })
+		{
+			OrderUnit unit = new OrderUnit(CarData.Get(CarState.Car_1).GetUnit(name));
+			unit.mType = unit.mData.mType;
+			unit.mStatus = 50;
+			unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
+			order.mUnits.Add(unit);
+		}
+		CarBay.Accept(order);
+		Player.mTutorialComputer = Player.mTutorialFanBelt = Player.mTutorialAirConditioning = true;
+		// The fan belt game's model, which is art: the car's rollers and their axles.
+		Player.mFanBelt.transform.Find("RolkiCar_1/RolkiCar_1/Rolki");
+		Player.mFanBelt.transform.Find("RolkiCar_1/RolkiCar_1/Os");
+
+		foreach (OrderUnit orderUnit in order.mUnits)
+		{
+			Unit unit = Player.mCar.GetUnitByName(orderUnit.mData.mName);
+			Player.mCar.SelectUnit(unit);
+			Interface.mPanelLeft.onDetach();
+			Host.Run(1);
+			Detached(unit);
+			Interface.mPanelDetached.OnRepair();
+			Host.Frame();
+			Assert.True(Player.mMiniGame, unit.name);
+
+			Player.mCoins = 10;
+			Interface.mPanelLeftRepair.onCoins();
+			Interface.mPanelQuestion.OnYes();
+			Assert.False(Player.mMiniGame, unit.name);
+			Assert.Equal(UnitStatus.Green, orderUnit.mStatusType);
+			Assert.Equal(8, Player.mCoins);
+		}
+	}
 }
