@@ -31,6 +31,9 @@ public class PlayerTests
 		Assert.True(Interface.mPanelLevel.gameObject.activeSelf);
 		Assert.False(Player.mInfoLevel);
 		Assert.Contains("4", Interface.mPanelLevel.transform.Find("Title").GetComponent<Text>().text);
+		// What the new level unlocks is listed: here the licence of level 4.
+		LicenceData licence = LicenceData.mList.Find(l => l.mLevel == 4);
+		Assert.Contains(Interface.mPanelLevel.mItems, i => i.transform.Find("Name").GetComponent<Text>().text == Localization.Get(licence.mName));
 		Assert.Equal("50/" + Player.mPointsLevelUpStep, Interface.mPanelTop.transform.Find("Player/Points").GetComponent<Text>().text);
 		Interface.mPanelLevel.HideSilent();
 	}

@@ -129,4 +129,27 @@ public class ShopTests
 			Host.platform = RuntimePlatform.LinuxPlayer;
 		}
 	}
+
+	[Fact]
+	public void PartsShopListsACarsPartsOfAKindLockedAboveTheLevel()
+	{
+		Player.mLevel = 4;
+		Interface.mPanelWorkshop.Show();
+		Interface.mPanelWorkshop.SelectChildPanel(Interface.mPanelWorkshop.mPanelShop);
+		Host.Frame();
+		Transform group = Interface.mPanelWorkshop.mPanelShop.transform.Find("ScrollView/Viewport/Content").GetChild(1);
+		group.Find("ButtonShopWheels").GetComponent<Button>().onClick.Invoke();
+
+		CarData car = CarData.Get(CarState.Car_2);
+		Transform content = Interface.mPanelParts.transform.Find("ScrollView/Viewport/Content");
+		Assert.Equal(car.mParts.FindAll(p => p.mType == UnitState.Wheel).Count, content.childCount);
+		foreach (Transform row in content)
+		{
+			ShopItem item = row.GetComponent<ShopItem>();
+			Assert.StartsWith("C2_", item.mPart.mName);
+			Assert.Equal(item.mPart.mLevel > Player.mLevel, row.Find("Level").gameObject.activeSelf);
+		}
+		Interface.mPanelParts.Back();
+		Interface.mPanelWorkshop.HideSilent();
+	}
 }
