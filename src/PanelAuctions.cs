@@ -41,7 +41,7 @@ public class PanelAuctions : PanelMain
 	}
 
 	/// <summary>
-	/// Keeps items ordered by mAvailableTime: the new item moves in front of the first one with a
+	/// Keeps items ordered by mAvailableTime: the new item moves in front of the first row with a
 	/// later time, else it stays last.
 	/// </summary>
 	public void Add( Order auction)
@@ -52,7 +52,7 @@ public class PanelAuctions : PanelMain
 		mItems.Add( auctionItem);
 
 		for (int i = 0; i < mItems.Count; i++)
-			if( mItems[i].mOrder.mAvailableTime > auctionItem.mOrder.mAvailableTime)
+			if( mItemsContent.GetChild( i).GetComponent<AuctionItem>().mOrder.mAvailableTime > auctionItem.mOrder.mAvailableTime)
 			{
 				auctionItem.transform.SetSiblingIndex( i);
 				break;

@@ -62,11 +62,11 @@ public class PanelOrders : PanelMain
 			orderItem.SetTutorial(order);
 		mItems.Add(orderItem);
 
-		// The new item is moved before the first one with a later available time, keeping the list
+		// The new item is moved before the first row with a later available time, keeping the list
 		// sorted by that time; if none is later it stays last.
 		for(int i=0; i<mItems.Count; ++i)
 		{
-			if(mItems[i].mOrder.mAvailableTime > orderItem.mOrder.mAvailableTime)
+			if(mItemsContent.GetChild(i).GetComponent<OrderItem>().mOrder.mAvailableTime > orderItem.mOrder.mAvailableTime)
 			{
 				orderItem.transform.SetSiblingIndex(i);
 				break;

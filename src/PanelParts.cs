@@ -18,6 +18,11 @@ public class PanelParts : PanelMain
 
 	public void Set(CarData car, UnitState type)
 	{
+		// The rows of the list shown before go back to the pool first.
+		foreach(ShopItem shopItem in mItems)
+			PoolManager.DestroyShopItem(shopItem.gameObject);
+		mItems.Clear();
+
 		// Adds one shop item for each part of the car whose type matches.
 		foreach(UnitData unit in car.mParts)
 		{

@@ -390,7 +390,8 @@ public static class Player
 
 	/// <summary>
 	/// Raises one pending popup at a time: level, then finished task, then statistic. They wait
-	/// while a mini-game or the tutorial runs, and while one of them is still shown.
+	/// while a mini-game or the tutorial runs, and while one of them is still shown. What was still
+	/// waiting when the game was saved comes back after a load.
 	/// </summary>
 	public static void ShowInfo()
 	{
@@ -404,7 +405,7 @@ public static class Player
 			// Show clears mInfoLevel.
 			Interface.mPanelLevel.Show();
 		}
-		else if (mInfoTask)
+		else if (mInfoTask || Task.mList.Exists(t => t.mShowing))
 		{
 			// A task leaves the list once its reward is taken, so the next finished one comes next.
 			Task task = Task.mList.Find(t => t.mPercent == 100);
@@ -415,7 +416,7 @@ public static class Player
 				Interface.mPanelEndTask.Show();
 			}
 		}
-		else if (mInfoAchievement)
+		else if (mInfoAchievement || Achievement.mList.Exists(a => a.mShowing))
 		{
 			Achievement statistic = Achievement.mList.Find(a => a.mShowing);
 			mInfoAchievement = statistic != null;

@@ -25,8 +25,8 @@ public class UnitItem : MonoBehaviour
 	public void Set(UnitData data)
 	{
 		mUnitData = data;
-		// Rows are reused, and the tutorial locks some, so a reused row is enabled again here.
-		mButton.interactable = true;
+		// A part can be bought only with the cash for it, as in the other shops.
+		mButton.interactable = data.mPrice <= Player.mCash;
 
 		mName.text = Localization.Get(data.mUnitName);
 		mPrice.text = Helper.ToCash(data.mPrice);

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
 using Xunit;
 
 [Collection("Game")]
@@ -98,5 +100,39 @@ public class OrderTests
 		Data.Save("Order.dat");
 		Data.Load("Order.dat");
 		return new Order(Data.mGroups.Find(g => g.mName == "Order"));
+	}
+
+	/// <summary>
+	/// The times left of the rows under content, in the order they are shown.
+	/// </summary>
+	private static List<int> Shown<T>(Transform content) where T : Component
+	{
+		List<int> times = new List<int>();
+		foreach (Transform row in content)
+		{
+			T item = row.GetComponent<T>();
+			times.Add(item is OrderItem order ? order.mOrder.mAvailableTime : (item as AuctionItem).mOrder.mAvailableTime);
+		}
+		return times;
+	}
+
+	[Fact]
+	public void OrdersAndAuctionsAreListedByTimeLeft()
+	{
+		// A later one first, then two that each go before it, the last between the other two.
+		foreach (int time in new int[] { 500, 300, 400 })
+		{
+			Order order = new Order().Generate(OrderState.Client);
+			order.mAvailableTime = time;
+			Interface.mPanelOrders.Add(order);
+			Order auction = new Order().Generate(OrderState.Auction);
+			auction.mAvailableTime = time;
+			Interface.mPanelAuctions.Add(auction);
+		}
+
+		List<int> orders = Shown<OrderItem>(Interface.mPanelOrders.transform.Find("Items/Viewport/Content"));
+		List<int> auctions = Shown<AuctionItem>(Interface.mPanelAuctions.transform.Find("Items/Viewport/Content"));
+		Assert.Equal(orders.OrderBy(t => t), orders);
+		Assert.Equal(auctions.OrderBy(t => t), auctions);
 	}
 }

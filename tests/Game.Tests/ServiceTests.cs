@@ -131,6 +131,20 @@ public class ServiceTests
 		Assert.Null(Player.mCar);
 	}
 
+	[Fact]
+	public void PartDearerThanTheCashCantBeBought()
+	{
+		CarBay.Accept(WheelAndCaliper());
+		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
+		Select(wheel);
+		Player.mCash = 100;
+		Detached(wheel);
+		Interface.mPanelDetached.OnReplace();
+		UnitItem part = Interface.mPanelReplace.mItems.Find(i => i.mUnitData.mPart == wheel.mData.mPart);
+		Assert.False(part.GetComponent<UnityEngine.UI.Button>().interactable);
+		Interface.mPanelReplace.OnCancel();
+	}
+
 	/// <summary>
 	/// The pointer pressed and moved one frame a step along the path, over the collider.
 	/// </summary>

@@ -152,4 +152,29 @@ public class ShopTests
 		Interface.mPanelParts.Back();
 		Interface.mPanelWorkshop.HideSilent();
 	}
+
+	[Fact]
+	public void PartsListLeftByHomeShowsOnlyTheNextCarsKind()
+	{
+		Player.mLevel = 30;
+		Interface.mPanelWorkshop.Show();
+		Interface.mPanelWorkshop.SelectChildPanel(Interface.mPanelWorkshop.mPanelShop);
+		Host.Frame();
+		Transform groups = Interface.mPanelWorkshop.mPanelShop.transform.Find("ScrollView/Viewport/Content");
+		groups.GetChild(1).Find("ButtonShopEngine").GetComponent<Button>().onClick.Invoke();
+		Interface.mPanelParts.Home();
+
+		Interface.mPanelWorkshop.Show();
+		Interface.mPanelWorkshop.SelectChildPanel(Interface.mPanelWorkshop.mPanelShop);
+		groups.GetChild(0).Find("ButtonShopLight").GetComponent<Button>().onClick.Invoke();
+		Transform content = Interface.mPanelParts.transform.Find("ScrollView/Viewport/Content");
+		Assert.Equal(CarData.Get(CarState.Car_1).mParts.FindAll(p => p.mType == UnitState.Light).Count, content.childCount);
+		foreach (Transform row in content)
+		{
+			Assert.Equal(UnitState.Light, row.GetComponent<ShopItem>().mPart.mType);
+			Assert.StartsWith("C1_", row.GetComponent<ShopItem>().mPart.mName);
+		}
+		Interface.mPanelParts.Back();
+		Interface.mPanelWorkshop.HideSilent();
+	}
 }

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 [Collection("Game")]
@@ -43,5 +44,37 @@ public class TaskTests
 		Assert.Equal(loaded.mData.mCoins, Player.mCoins);
 		Assert.Equal(tasks + 1, Achievement.mTasks.mCount);
 		Assert.DoesNotContain(loaded, Task.mList);
+	}
+
+	[Fact]
+	public void RewardAndTrophyStillWaitingAtSaveAreShownAfterALoad()
+	{
+		Task.mList.ForEach(t => Interface.mPanelTasks.Remove(t));
+		Task.mList.Clear();
+		Task task = new Task(TaskData.mCyclic[0]);
+		task.Set(task.mCount, false, false);
+		Task.Add(task);
+		Achievement.mList.ForEach(a => a.mShowing = false);
+		Achievement trophy = Achievement.mServices;
+		trophy.mShowing = true;
+		Task.Save();
+		Task.mList.ForEach(t => Interface.mPanelTasks.Remove(t));
+		Task.mList.Clear();
+
+		// As a new start: the pending flags are down, the saved tasks are read back.
+		Player.mInfoTask = Player.mInfoAchievement = false;
+		Task.Load();
+		Interface.mPanelLevel.HideSilent();
+		Interface.mPanelEndStatistic.HideSilent();
+		Player.mMiniGame = false;
+		Player.ShowInfo();
+		Assert.True(Interface.mPanelEndTask.gameObject.activeSelf);
+		Interface.mPanelEndTask.onClick();
+
+		Interface.mPanelEndTask.HideSilent();
+		Host.Run(0.1f);
+		Assert.True(Interface.mPanelEndStatistic.gameObject.activeSelf);
+		Assert.False(trophy.mShowing);
+		Interface.mPanelEndStatistic.HideSilent();
 	}
 }
