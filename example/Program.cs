@@ -1,7 +1,8 @@
 // The host: does the engine's part of running the game. It loads "Loading", runs frames, and
 // plays one command a line from standard input or from the file given as argument:
-//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | screen | quit
-// Option --data DIR sets the save folder. Logs go to standard error, screen to standard output.
+//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | key NAME | screen | quit
+// In a PATH, NAME[n] is the n-th of the children so named. Option --data DIR sets the save folder.
+// Logs go to standard error, screen to standard output.
 using System;
 using System.Globalization;
 using System.IO;
@@ -54,65 +55,107 @@ public static class Program
 				return null;
 			case "tap":
 				return Tap(words.Length > 1 ? words[1] : null);
+			case "key":
+				KeyCode key;
+				if (words.Length < 2 || !Enum.TryParse(words[1], out key)) return "no such key";
+				// Held down for one frame.
+				Host.mKeys.Add(key);
+				Host.Frame();
+				Host.mKeys.Remove(key);
+				Host.Frame();
+				return null;
 		}
 
-		GameObject target = words.Length > 1 ? Wired(words[1]) : null;
+		GameObject target = words.Length > 1 ? Host.Lookup(words[1]) : null;
 		if (target == null || !target.activeInHierarchy) return "no active object there";
-		Button button = Host.Peek<Button>(target);
-		if (button != null && !button.interactable) return "the button is not interactable";
 		switch (words[0])
 		{
 			case "click":
-				if (button == null) return "no button there";
-				button.onClick.Invoke();
+				string refused = CantPress(target);
+				if (refused != null) return refused;
+				Host.Peek<Button>(target)?.onClick.Invoke();
 				break;
 			case "send":
-				EventTrigger trigger = Host.Peek<EventTrigger>(target);
-				if (trigger != null && !trigger.enabled) return "the event trigger is disabled";
-				// The event is wired on the object at PATH; its handler is the first one found
-				// from there up the hierarchy, often the panel that holds the button.
-				GameObject receiver = target;
-				while (receiver != null && Argument(receiver, words[2], null) == null) receiver = receiver.transform.parent?.gameObject;
-				if (receiver == null) return "no " + words[2] + " there";
-				receiver.SendMessage(words[2], words.Length > 3 ? Argument(receiver, words[2], words[3]) : null);
-				break;
+				if (words.Length < 3) return "no method given";
+				// A scene's event comes from a control that a player can press, and its handler is
+				// the first public one found from there up the hierarchy, often the panel that holds
+				// the button. The panels' hide animation ends in an event that calls HideSilent on
+				// the panel; nothing is animated here, so a send plays that event once the
+				// animator's state is off.
+				Animator animator = Host.Peek<Animator>(target);
+				bool hidden = words[2] == "HideSilent" && animator != null && !animator.GetBool("state");
+				refused = hidden ? null : CantPress(target);
+				if (refused != null) return refused;
+				for (GameObject receiver = target; receiver != null; receiver = hidden ? null : receiver.transform.parent?.gameObject)
+				{
+					if (Send(receiver, words[2], words.Length > 3 ? words[3] : null)) return Frame();
+				}
+				return "no public " + words[2] + " there";
 			default:
 				return "unknown command";
 		}
+		return Frame();
+	}
+
+	private static string Frame()
+	{
 		Host.Frame();
 		return null;
 	}
 
 	/// <summary>
-	/// A number, a word, or the path of an object whose component the method takes; with no word,
-	/// whether the object has the method at all (null when not).
+	/// Why a player can't press the control at target, or null when they can. A blank placeholder
+	/// stands for a button of the scene that no script looks up, and is asked for it.
 	/// </summary>
-	private static object Argument(GameObject target, string method, string word)
+	private static string CantPress(GameObject target)
 	{
-		foreach (MonoBehaviour b in target.GetComponents<MonoBehaviour>())
+		Button button = Host.Peek<Button>(target);
+		EventTrigger trigger = Host.Peek<EventTrigger>(target);
+		Slider slider = Host.Peek<Slider>(target);
+		if (button == null && trigger == null && slider == null)
 		{
-			MethodInfo m = b.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			if (m == null) continue;
-			if (word == null) return m;
-			if (m.GetParameters().Length != 1) continue;
-			Type type = m.GetParameters()[0].ParameterType;
-			if (typeof(Component).IsAssignableFrom(type)) return Wired(word)?.GetComponent(type);
-			if (type.IsEnum) return Enum.Parse(type, word);
+			if (!Host.Blank(target)) return "no control there";
+			button = target.GetComponent<Button>();
 		}
-		if (word == null) return null;
-		double number;
-		return double.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? (object)number : word;
+		if (button != null && !(button.enabled && button.interactable)) return "the button is not interactable";
+		if (trigger != null && !trigger.enabled) return "the event trigger is disabled";
+		if (slider != null && !(slider.enabled && slider.interactable)) return "the slider is not interactable";
+		return null;
 	}
 
 	/// <summary>
-	/// An object of the scene, shown or not, by its path from a root; under a placeholder the
-	/// scene's missing objects are made, as lookups make them.
+	/// Calls the public method on the first behaviour of the object that has it, with the argument:
+	/// a number, a word, or the path of an object whose component the method takes. What it throws
+	/// is logged, as the engine logs a listener's exception.
 	/// </summary>
-	private static GameObject Wired(string path)
+	private static bool Send(GameObject receiver, string method, string word)
 	{
-		string[] parts = path.TrimStart('/').Split('/', 2);
-		Transform root = Host.Find("/" + parts[0])?.transform;
-		return (parts.Length == 1 || root == null ? root : root.Find(parts[1]))?.gameObject;
+		foreach (MonoBehaviour b in receiver.GetComponents<MonoBehaviour>())
+		{
+			foreach (MethodInfo m in b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (m.Name != method || m.GetParameters().Length != (word == null ? 0 : 1)) continue;
+				object[] args = word == null ? new object[0] : new object[] { Argument(m.GetParameters()[0].ParameterType, word) };
+				try
+				{
+					m.Invoke(b, args);
+				}
+				catch (Exception e)
+				{
+					Debug.LogException(e is TargetInvocationException ? e.InnerException : e);
+				}
+				return true;
+			}
+		}
+		return false;
+	}
+
+	private static object Argument(Type type, string word)
+	{
+		if (typeof(Component).IsAssignableFrom(type)) return Host.Lookup(word)?.GetComponent(type);
+		if (type.IsEnum) return Enum.Parse(type, word);
+		if (type == typeof(string)) return word;
+		return Convert.ChangeType(double.Parse(word, CultureInfo.InvariantCulture), type);
 	}
 
 	/// <summary>Pointer down, a frame, pointer up, a frame; over the collider at path when given.</summary>

@@ -48,6 +48,19 @@ public static class Scenes
 					canvas.Find(shop + type).GetComponent<CoinItem>().Type = type;
 				}
 			}
+			// Listeners that the scene wires to another object's method, and the gift question that
+			// only the scene's gift side panel leads to.
+			canvas.Find("PanelTop").GetComponent<Button>().onClick.AddListener(canvas.Find("PanelStatistics").GetComponent<PanelStatistics>().Show);
+			canvas.Find("PanelTop/ButtonCoins").GetComponent<Button>().onClick.AddListener(canvas.Find("PanelCoinsInstant").GetComponent<PanelCoinsInstant>().Show);
+			canvas.Find("PanelLeftGift").GetComponent<Button>().onClick.AddListener(canvas.Find("PanelQuestionGift").GetComponent<PanelQuestionGift>().Show);
+			// The rows that are themselves the button their handler is wired to, as the scene's
+			// objects and the prefabs carry it.
+			foreach (string row in new string[] { "OrderItem", "AuctionItem", "ParkingItem" })
+			{
+				((GameObject)Resources.Load("Prefabs/UI/" + row)).GetComponent<Button>();
+			}
+			canvas.Find("PanelMissingChoose/Items/ChooseItemGreen").GetComponent<Button>();
+			canvas.Find("PanelMissingChoose/Items/ChooseItemYellow").GetComponent<Button>();
 			canvas.GetComponent<Interface>();
 		});
 	}

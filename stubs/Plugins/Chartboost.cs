@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace ChartboostSDK
 {
-	public enum CBImpressionError { Internal, NoAdFound }
+	public enum CBImpressionError { }
 	public enum CBMediation { AdMob }
 
 	public class CBLocation

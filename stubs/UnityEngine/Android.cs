@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's bridge to Android's Java classes: no device is here, so every
-// call is logged and does nothing.
+// call is logged and does nothing, but for a runnable handed over, which runs as a device runs it.
 namespace UnityEngine
 {
 	public delegate void AndroidJavaRunnable();
@@ -9,7 +9,11 @@ namespace UnityEngine
 		private string mName;
 		public AndroidJavaObject(string className) { mName = className; }
 
-		public void Call(string methodName, params object[] args) { Debug.Log("Android " + mName + "." + methodName); }
+		public void Call(string methodName, params object[] args)
+		{
+			Debug.Log("Android " + mName + "." + methodName);
+			foreach (object arg in args) (arg as AndroidJavaRunnable)?.Invoke();
+		}
 		public FieldType GetStatic<FieldType>(string fieldName)
 		{
 			Debug.Log("Android " + mName + "." + fieldName);

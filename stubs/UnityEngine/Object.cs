@@ -194,7 +194,6 @@ namespace UnityEngine
 
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 		public bool CompareTag(string value) { return gameObject.CompareTag(value); }
-		public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]

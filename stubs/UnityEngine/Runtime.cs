@@ -18,6 +18,8 @@ namespace UnityEngine
 		public static bool mPointerDown;
 		public static Collider mPointerCollider;
 		public static bool mPointerOverUI;
+		/// <summary>The keys held down.</summary>
+		public static List<KeyCode> mKeys = new List<KeyCode>();
 
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
 		public static string persistentDataPath = "save";
@@ -37,16 +39,71 @@ namespace UnityEngine
 		/// <summary>Every object active in the hierarchy, depth first.</summary>
 		public static List<GameObject> Objects() { return Runtime.AllObjects().FindAll(go => go.activeInHierarchy); }
 
-		/// <summary>The active object at a path, as GameObject.Find takes it, or null: nothing is made.</summary>
+		/// <summary>
+		/// The active object at a path, as GameObject.Find takes it, or null: nothing is made. In the
+		/// host's paths NAME[n] is the n-th of the children so named.
+		/// </summary>
 		public static GameObject Find(string path)
 		{
-			return Objects().Find(go => Runtime.PathEnds(go.transform, path.TrimStart('/').Split('/'), path.StartsWith("/")));
+			string[] parts = path.TrimStart('/').Split('/');
+			return Objects().Find(go =>
+			{
+				Transform t = go.transform;
+				for (int i = parts.Length - 1; i >= 0; i--, t = t.parent)
+				{
+					if (t == null || !Is(t, parts[i])) return false;
+				}
+				return !path.StartsWith("/") || t == null;
+			});
+		}
+
+		/// <summary>
+		/// An object of the scene, shown or not, by its path from a root; under a placeholder the
+		/// missing objects are made, as lookups make them.
+		/// </summary>
+		public static GameObject Lookup(string path)
+		{
+			Transform t = null;
+			foreach (string part in path.TrimStart('/').Split('/'))
+			{
+				List<Transform> children = t == null ? Runtime.mRoots.ConvertAll(go => go.transform) : t.mChildren;
+				Transform next = children.Find(c => Is(c, part));
+				if (next == null && t != null && !part.EndsWith("]")) next = t.Find(part);
+				if (next == null) return null;
+				t = next;
+			}
+			return t.gameObject;
 		}
 
 		/// <summary>The object's component of that type if it has one; nothing is made.</summary>
 		public static T Peek<T>(GameObject go) where T : Component { return go.mComponents.Find(c => c is T) as T; }
 
-		public static string PathOf(Transform t) { return t.parent == null ? "/" + t.name : PathOf(t.parent) + "/" + t.name; }
+		/// <summary>A placeholder that carries none of the game's own behaviours.</summary>
+		public static bool Blank(GameObject go)
+		{
+			return go.mPlaceholder && !go.mComponents.Exists(c => c is MonoBehaviour && c.GetType().Assembly != typeof(Object).Assembly);
+		}
+
+		public static string PathOf(Transform t)
+		{
+			int n = Rank(t);
+			return (t.parent == null ? "/" : PathOf(t.parent) + "/") + t.name + (n > 1 ? "[" + n + "]" : "");
+		}
+
+		/// <summary>1 for the first of the children so named, 2 for the second...</summary>
+		private static int Rank(Transform t)
+		{
+			List<Transform> siblings = t.parent == null ? Runtime.mRoots.ConvertAll(go => go.transform) : t.parent.mChildren;
+			return siblings.FindAll(s => s.name == t.name).IndexOf(t) + 1;
+		}
+
+		/// <summary>Whether the object is the one that a step of a path names: NAME, or NAME[n].</summary>
+		private static bool Is(Transform t, string part)
+		{
+			int open = part.EndsWith("]") ? part.LastIndexOf('[') : -1;
+			if (open < 0) return t.name == part;
+			return t.name == part.Substring(0, open) && Rank(t).ToString() == part.Substring(open + 1, part.Length - open - 2);
+		}
 	}
 
 	internal static class Runtime
@@ -124,12 +181,20 @@ namespace UnityEngine
 			if (b.enabled && b.gameObject.activeInHierarchy) Message(b, "OnEnable", null);
 		}
 
-		/// <summary>Awake (first time) or OnEnable, or OnDisable, below an object whose activity changed.</summary>
+		/// <summary>
+		/// Awake (first time) or OnEnable, or OnDisable, below an object whose activity changed; an
+		/// object switched off loses its coroutines.
+		/// </summary>
 		internal static void ActiveChanged(GameObject go, bool active)
 		{
 			foreach (MonoBehaviour b in Behaviours(go))
 			{
 				if (b.mDestroyed || b.gameObject.activeInHierarchy != active) continue;
+				if (!active)
+				{
+					foreach (Coroutine c in b.mCoroutines) c.mDone = true;
+					b.mCoroutines.Clear();
+				}
 				if (active && !b.mAwoken)
 				{
 					if (mDefer > 0) mPending.Add(b);
@@ -367,7 +432,8 @@ namespace UnityEngine
 			Call(all, "Update");
 			foreach (MonoBehaviour b in all)
 			{
-				if (!b.isActiveAndEnabled || b.mDestroyed) continue;
+				// A disabled behaviour's coroutines go on, as in the engine.
+				if (!b.gameObject.activeInHierarchy || b.mDestroyed) continue;
 				foreach (Coroutine c in b.mCoroutines.ToArray()) Guard(c.Step);
 				b.mCoroutines.RemoveAll(c => c.mDone);
 			}

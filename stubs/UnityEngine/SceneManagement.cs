@@ -6,7 +6,6 @@ namespace UnityEngine
 	{
 		internal string mScene;
 		public float progress { get; private set; }
-		public bool isDone { get; private set; }
 
 		/// <summary>A frame of loading: the engine stops at 0.9 until the scene is switched in.</summary>
 		internal bool Advance()
@@ -17,7 +16,6 @@ namespace UnityEngine
 				return false;
 			}
 			progress = 1;
-			isDone = true;
 			return true;
 		}
 	}

@@ -32,16 +32,21 @@ namespace UnityEngine
 
 	public enum KeyCode { C, L, Z, F1, F2, F8, F10 }
 
-	/// <summary>The pointer is Host's: the mouse's left button on a desktop, one finger on a mobile platform.</summary>
+	/// <summary>
+	/// The pointer and the keys are Host's: the mouse's left button on a desktop, one finger on a
+	/// mobile platform.
+	/// </summary>
 	public static class Input
 	{
 		private static bool mWasDown;
 		private static Vector2 mLastPosition;
+		private static List<KeyCode> mKeysHeld = new List<KeyCode>();
 
 		internal static void EndFrame()
 		{
 			mWasDown = Host.mPointerDown;
 			mLastPosition = Host.mPointerPosition;
+			mKeysHeld = new List<KeyCode>(Host.mKeys);
 		}
 
 		public static Vector3 mousePosition { get { return Host.mPointerPosition; } }
@@ -49,8 +54,8 @@ namespace UnityEngine
 		public static bool GetMouseButton(int button) { return button == 0 && Host.mPointerDown; }
 		public static bool GetMouseButtonDown(int button) { return button == 0 && Host.mPointerDown && !mWasDown; }
 		public static bool GetMouseButtonUp(int button) { return button == 0 && !Host.mPointerDown && mWasDown; }
-		public static bool GetKey(KeyCode key) { return false; }
-		public static bool GetKeyDown(KeyCode key) { return false; }
+		public static bool GetKey(KeyCode key) { return Host.mKeys.Contains(key); }
+		public static bool GetKeyDown(KeyCode key) { return Host.mKeys.Contains(key) && !mKeysHeld.Contains(key); }
 
 		public static int touchCount { get { return Application.isMobilePlatform && (Host.mPointerDown || mWasDown) ? 1 : 0; } }
 		public static Touch GetTouch(int index)
@@ -69,7 +74,7 @@ namespace UnityEngine
 		public static int height = 720;
 	}
 
-	public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM }
+	public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, IPhonePlayer, Android, LinuxPlayer, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM }
 
 	public enum SystemLanguage { Chinese, English, French, German, Italian, Japanese, Polish, Portuguese, Russian, Spanish }
 
@@ -77,7 +82,7 @@ namespace UnityEngine
 	{
 		public static int targetFrameRate = -1;
 		public static RuntimePlatform platform { get { return Host.platform; } }
-		public static bool isEditor { get { return platform == RuntimePlatform.OSXEditor || platform == RuntimePlatform.WindowsEditor; } }
+		public static bool isEditor { get { return platform == RuntimePlatform.OSXEditor; } }
 		public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; } }
 		public static string persistentDataPath { get { Directory.CreateDirectory(Host.persistentDataPath); return Host.persistentDataPath; } }
 

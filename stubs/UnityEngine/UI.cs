@@ -92,7 +92,7 @@ namespace UnityEngine.UI
 
 	public class ScrollRect : UIBehaviour
 	{
-		public enum MovementType { Unrestricted, Elastic, Clamped }
+		public enum MovementType { Elastic, Clamped }
 		public MovementType movementType = MovementType.Elastic;
 		public bool horizontal = true;
 	}

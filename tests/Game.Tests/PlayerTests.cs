@@ -122,4 +122,36 @@ public class PlayerTests
 		Assert.Equal(Helper.ToCash(earned + 500), Interface.mPanelStatistics.mPanelStaticticsInfo.transform.Find("Icon/Count").GetComponent<Text>().text);
 		Interface.mPanelStatistics.HideSilent();
 	}
+
+	private static void Key(KeyCode key)
+	{
+		Host.mKeys.Add(key);
+		Host.Frame();
+		Host.mKeys.Remove(key);
+		Host.Frame();
+	}
+
+	[Fact]
+	public void EditorKeysGiveCashCoinsAndALevelOnlyInTheEditor()
+	{
+		int cash = Player.mCash, coins = Player.mCoins, level = Player.mLevel;
+		Key(KeyCode.Z);
+		Assert.Equal(cash, Player.mCash);
+
+		Host.platform = RuntimePlatform.OSXEditor;
+		try
+		{
+			Key(KeyCode.Z);
+			Key(KeyCode.C);
+			Key(KeyCode.L);
+		}
+		finally
+		{
+			Host.platform = RuntimePlatform.LinuxPlayer;
+		}
+		Assert.Equal(cash + 25000, Player.mCash);
+		Assert.Equal(coins + 100, Player.mCoins);
+		Assert.Equal(level + 1, Player.mLevel);
+		Interface.mPanelLevel.HideSilent();
+	}
 }
