@@ -1,9 +1,11 @@
 // The host: does the engine's part of running the game. It loads "Loading", runs frames, and
 // plays one command a line from standard input or from the file given as argument:
-//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | key NAME | screen | quit
+//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | drag [PATH] X Y X Y... | key NAME
+//   | screen | quit
 // In a PATH, NAME[n] is the n-th of the children so named. Option --data DIR sets the save folder.
 // Logs go to standard error, screen to standard output.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -54,7 +56,16 @@ public static class Program
 				}
 				return null;
 			case "tap":
-				return Tap(words.Length > 1 ? words[1] : null);
+				return Press(words.Length > 1 ? words[1] : null, new List<Vector2>());
+			case "drag":
+				// With a PATH the words are even in number.
+				int first = words.Length % 2 == 0 ? 2 : 1;
+				List<Vector2> points = new List<Vector2>();
+				for (int i = first; i + 1 < words.Length; i += 2)
+				{
+					points.Add(new Vector2(float.Parse(words[i], CultureInfo.InvariantCulture), float.Parse(words[i + 1], CultureInfo.InvariantCulture)));
+				}
+				return points.Count == 0 ? "no points given" : Press(first == 2 ? words[1] : null, points);
 			case "key":
 				KeyCode key;
 				if (words.Length < 2 || !Enum.TryParse(words[1], out key)) return "no such key";
@@ -158,8 +169,11 @@ public static class Program
 		return Convert.ChangeType(double.Parse(word, CultureInfo.InvariantCulture), type);
 	}
 
-	/// <summary>Pointer down, a frame, pointer up, a frame; over the collider at path when given.</summary>
-	private static string Tap(string path)
+	/// <summary>
+	/// Pointer down, a frame, pointer up, a frame; over the collider at path when given. With
+	/// points, down at the first screen point and moved to each next one a frame each before up.
+	/// </summary>
+	private static string Press(string path, List<Vector2> points)
 	{
 		Collider collider = null;
 		if (path != null)
@@ -170,9 +184,14 @@ public static class Program
 		}
 		Host.mPointerCollider = collider;
 		Host.mPointerOverUI = false;
-		Host.mPointerPosition = collider == null ? new Vector2(Screen.width / 2, Screen.height / 2) : (Vector2)Camera.main.WorldToScreenPoint(collider.bounds.center);
+		Host.mPointerPosition = points.Count > 0 ? points[0] : collider == null ? new Vector2(Screen.width / 2, Screen.height / 2) : (Vector2)Camera.main.WorldToScreenPoint(collider.bounds.center);
 		Host.mPointerDown = true;
 		Host.Frame();
+		for (int i = 1; i < points.Count; i++)
+		{
+			Host.mPointerPosition = points[i];
+			Host.Frame();
+		}
 		Host.mPointerDown = false;
 		Host.Frame();
 		Host.mPointerCollider = null;

@@ -24,6 +24,13 @@ public static class Scenes
 			GameObject.Find("/ComputerGame").GetComponent<ComputerGame>();
 			GameObject.Find("/FanBeltGame").GetComponent<FanBeltGame>();
 			GameObject.Find("/AirConditioning").GetComponent<AirConditioning>();
+			Models.Register(GameObject.Find("/ToolScrew").transform, GameObject.Find("/FanBeltGame").transform);
+
+			// The scripts' camera is the main camera, behind the bay and looking at it.
+			GameObject camera = GameObject.Find("/Camera");
+			camera.tag = "MainCamera";
+			camera.GetComponent<Camera>();
+			camera.transform.position = new Vector3(0, 1.5f, -5);
 
 			// The menu pages, which their parents ask for only as PanelMain.
 			Transform canvas = GameObject.Find("/CanvasInterface").transform;

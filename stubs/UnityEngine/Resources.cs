@@ -9,6 +9,7 @@ namespace UnityEngine
 	public static class Resources
 	{
 		private static Dictionary<string, Object> mLoaded = new Dictionary<string, Object>();
+		internal static Dictionary<string, Func<GameObject>> mBuilds = new Dictionary<string, Func<GameObject>>();
 		private static string Root { get { return Path.Combine(AppContext.BaseDirectory, "Resources"); } }
 
 		public static Object Load(string path) { return Load(path, null); }
@@ -49,10 +50,19 @@ namespace UnityEngine
 				case ".prefab":
 					if (!mLoaded.TryGetValue(file, out asset))
 					{
-						GameObject go = new GameObject(name, true, null);
-						Runtime.mRoots.Remove(go);
-						go.mAsset = true;
-						mLoaded[file] = asset = go;
+						string path = Path.ChangeExtension(Path.GetRelativePath(Root, file), null).Replace('\\', '/');
+						if (mBuilds.TryGetValue(path, out Func<GameObject> build))
+						{
+							asset = Runtime.Prefab(build);
+						}
+						else
+						{
+							GameObject go = new GameObject(name, true, null);
+							Runtime.mRoots.Remove(go);
+							go.mAsset = true;
+							asset = go;
+						}
+						mLoaded[file] = asset;
 					}
 					if (type != null && typeof(Component).IsAssignableFrom(type)) return ((GameObject)asset).GetComponent(type);
 					break;

@@ -26,6 +26,11 @@ namespace UnityEngine
 
 		/// <summary>A scene: what build makes are its roots.</summary>
 		public static void AddScene(string name, Action build) { mScenes[name] = build; }
+		/// <summary>
+		/// A prefab that the editor made: build makes it, with no script woken, the first time
+		/// Resources loads the path, and it is taken out of the scene as the asset.
+		/// </summary>
+		public static void AddPrefab(string path, Func<GameObject> build) { Resources.mBuilds[path] = build; }
 		/// <summary>Additive: the scene's roots join those already loaded.</summary>
 		public static void LoadScene(string name, bool additive = false) { Runtime.LoadScene(name, additive); }
 		public static void Frame(float deltaTime = 1f / 30f) { Runtime.Frame(deltaTime); }
@@ -207,6 +212,19 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>What build makes, with no script woken, becomes an asset.</summary>
+		internal static GameObject Prefab(Func<GameObject> build)
+		{
+			Defer();
+			GameObject go = build();
+			mRoots.Remove(go);
+			List<GameObject> objects = new List<GameObject>();
+			Collect(go.transform, objects);
+			foreach (GameObject o in objects) o.mAsset = true;
+			Flush();
+			return go;
+		}
+
 		private static void Defer() { mDefer++; }
 		private static void Flush()
 		{
@@ -316,9 +334,16 @@ namespace UnityEngine
 			foreach (Object o in map.Values)
 			{
 				if (!(o is Component c)) continue;
+				// References into the copied hierarchy point at the copies, in lists and arrays too.
 				foreach (FieldInfo f in Fields(c.GetType()))
 				{
-					if (f.GetValue(c) is Object target && map.TryGetValue(target, out Object mapped)) f.SetValue(c, mapped);
+					object value = f.GetValue(c);
+					if (value is Object target && map.TryGetValue(target, out Object mapped)) f.SetValue(c, mapped);
+					if (!(value is IList list)) continue;
+					for (int i = 0; i < list.Count; i++)
+					{
+						if (list[i] is Object item && map.TryGetValue(item, out Object copied)) list[i] = copied;
+					}
 				}
 			}
 			Flush();

@@ -55,6 +55,30 @@ public class GameFixture
 	}
 
 	/// <summary>
+	/// A tap: pointer down, a frame, pointer up, a frame; over the collider when given.
+	/// </summary>
+	public static void Tap(Collider over = null)
+	{
+		Host.mPointerCollider = over;
+		Host.mPointerDown = true;
+		Host.Frame();
+		Host.mPointerDown = false;
+		Host.Frame();
+		Host.mPointerCollider = null;
+	}
+
+	/// <summary>
+	/// The panels' hide animations play to their end, whose event is HideSilent.
+	/// </summary>
+	public static void EndHideAnimations()
+	{
+		foreach (Panel panel in Panel.mShowed.ToArray())
+		{
+			if (!panel.mAnimator.GetBool("state")) panel.HideSilent();
+		}
+	}
+
+	/// <summary>
 	/// Finishes the tutorial once its order is there, as its last step does.
 	/// </summary>
 	public static void EndTutorial()

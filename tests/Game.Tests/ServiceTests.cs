@@ -14,23 +14,51 @@ public class ServiceTests
 		{
 			Player.mWorkshop.RemoveCar();
 		}
-		CarBay.Build(CarState.Car_1);
+		// What the last test left open is closed.
+		foreach (Panel panel in Panel.mShowed.ToArray())
+		{
+			panel.HideSilent();
+		}
 		Player.mDetachByWrench = 1000;
 	}
 
-	[Fact]
-	public void AcceptedOrderPutsTheCarInTheBayWithItsDamagedUnits()
+	/// <summary>
+	/// A client order accepted from the orders list, its car taken into the bay from the host's
+	/// car prefab, and its service started as a player does: a tap on the car and yes to the
+	/// start question.
+	/// </summary>
+	private static Order Accept(Order order)
 	{
-		Order order = CarBay.Accept(new Order().Generate(OrderState.Client));
+		Interface.mPanelOrders.Add(order);
+		Interface.mPanelTop.OnOrders();
+		Interface.mPanelOrders.mItems.Find(i => i.mOrder == order).OnClick();
+		Interface.mPanelStartOrder.OnYes();
+		Host.Frame();
+		GameFixture.Tap(Player.mCar.mUnits.Find(u => u.name.EndsWith("_Kolo")).mCollision.GetComponent<Collider>());
+		Assert.False(Player.mCar.enabled);
+		Interface.mPanelQuestion.OnYes();
+		Host.Frame();
+		return order;
+	}
 
-		Assert.NotNull(Player.mCar);
-		Assert.Equal("Car_1", Player.mCar.name);
-		Assert.Same(order, Player.mCar.mOrder);
-		Assert.Equal(OrderStatusState.Workshop, order.mStatus);
-		Assert.DoesNotContain(order, Order.mList);
-		foreach (OrderUnit unit in order.mUnits)
+	[Fact]
+	public void AcceptedOrderPutsEachCarInTheBayWithAllItsUnitsAndTheDamagedOnes()
+	{
+		for (CarState car = CarState.Car_1; car < CarState.None; car++)
 		{
-			Assert.Same(unit, Player.mCar.GetUnitByName(unit.mData.mName).mOrderUnit);
+			Order order = Accept(new Order().GenerateTest(car, OrderState.Client));
+
+			Assert.Equal(car.ToString(), Player.mCar.name);
+			Assert.Same(order, Player.mCar.mOrder);
+			Assert.Equal(OrderStatusState.Workshop, order.mStatus);
+			Assert.DoesNotContain(order, Order.mList);
+			// Every unit of the catalogue, but the premium parts that take a base unit's place.
+			Assert.Equal(CarData.Get(car).mUnits.FindAll(u => u.mPremium != PremiumState.Part).Count, Player.mCar.mUnits.Count);
+			foreach (OrderUnit unit in order.mUnits)
+			{
+				Assert.Same(unit, Player.mCar.GetUnitByName(unit.mData.mName).mOrderUnit);
+			}
+			Player.mWorkshop.RemoveCar();
 		}
 	}
 
@@ -56,12 +84,7 @@ public class ServiceTests
 	/// </summary>
 	private static void Select(Unit unit)
 	{
-		Host.mPointerCollider = unit.mCollision.GetComponent<Collider>();
-		Host.mPointerDown = true;
-		Host.Frame();
-		Host.mPointerDown = false;
-		Host.Frame();
-		Host.mPointerCollider = null;
+		GameFixture.Tap(unit.mCollision.GetComponent<Collider>());
 		Assert.Same(unit, Player.mCar.mSelectedUnit);
 		Interface.mPanelLeft.onDetach();
 		Host.Run(1);
@@ -76,7 +99,7 @@ public class ServiceTests
 	[Fact]
 	public void ServiceDetachesRepairsAndAttachesToTheEndAndIsPaid()
 	{
-		Order order = CarBay.Accept(WheelAndCaliper());
+		Order order = Accept(WheelAndCaliper());
 		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
 		Unit caliper = Player.mCar.GetUnitByName("C1_K4_Szczeki");
 
@@ -101,16 +124,21 @@ public class ServiceTests
 		Assert.Equal(cash - wheel.mData.mPrice, Player.mCash);
 		Assert.Equal(replaced + 1, Achievement.mReplaced.mCount);
 
-		// The yellow caliper is repaired in the repair view, the coin shortcut finishing it.
+		// The yellow caliper is repaired by hand in the repair view: pressed and rubbed, as the
+		// view asks for the one or the other, until it is whole.
 		Player.mTutorialRepair = true;
-		Player.mCoins = 10;
+		int repaired = Achievement.mRepaired.mCount;
 		Detached(caliper);
 		Interface.mPanelDetached.OnRepair();
 		Assert.True(Player.mMiniGame);
-		Interface.mPanelLeftRepair.onCoins();
-		Interface.mPanelQuestion.OnYes();
+		Collider model = Player.mUnitRepair.transform.Find("Parts/" + caliper.mData.mPart + "(Clone)/Kolizja").GetComponent<Collider>();
+		for (int i = 0; i < 100 && Player.mMiniGame; i++)
+		{
+			Drag(model, 4, n => new Vector2(600 + n * 10, 300));
+		}
+		Assert.False(Player.mMiniGame);
 		Assert.Equal(UnitStatus.Green, caliper.mOrderUnit.mStatusType);
-		Assert.True(Player.mCoins < 10);
+		Assert.Equal(repaired + 1, Achievement.mRepaired.mCount);
 
 		// Attached back, the caliper before the wheel it holds.
 		Detached(caliper);
@@ -132,9 +160,48 @@ public class ServiceTests
 	}
 
 	[Fact]
+	public void WrenchGameTakesTheRightSizeFromTheToolboxAndTwoTurnsToLoosen()
+	{
+		Accept(WheelAndCaliper());
+		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
+		Player.mTutorialToolbox = true;
+		Player.mDetachByWrench = -1;
+		GameFixture.Tap(wheel.mCollision.GetComponent<Collider>());
+		Interface.mPanelLeft.onDetach();
+		Assert.True(Player.mMiniGame);
+		GameFixture.EndHideAnimations();
+
+		// The wheel's socket sizes open the toolbox; its second drawer holds the socket wrenches.
+		Transform screw = Player.mToolScrew.transform;
+		Transform drawer = Player.mToolbox.transform.Find("Szuflada2");
+		GameFixture.Tap(screw.Find("KluczNasadowyRozmiar").GetComponent<Collider>());
+		GameFixture.Tap(drawer.Find("Kolizja").GetComponent<Collider>());
+		GameFixture.Tap(drawer.Find("KluczNasadowy_13").GetComponent<Collider>());
+		Assert.True(Interface.mPanelInfo.gameObject.activeSelf);
+		Assert.False(screw.Find("KluczNasadowy").gameObject.activeSelf);
+		Interface.mPanelInfo.onClick();
+		GameFixture.EndHideAnimations();
+
+		GameFixture.Tap(screw.Find("KluczNasadowyRozmiar").GetComponent<Collider>());
+		GameFixture.Tap(drawer.Find("Kolizja").GetComponent<Collider>());
+		GameFixture.Tap(drawer.Find("KluczNasadowy_17").GetComponent<Collider>());
+		Assert.True(screw.Find("KluczNasadowy").gameObject.activeSelf);
+
+		// Turned back round the bolt nothing loosens; two turns the other way take the wheel off.
+		Collider wrench = screw.Find("KluczNasadowy").GetComponent<Collider>();
+		Vector2 bolt = Camera.main.WorldToScreenPoint(screw.position);
+		Drag(wrench, 40, i => bolt + new Vector2((float)System.Math.Cos(-i * 0.2f), (float)System.Math.Sin(-i * 0.2f)) * 100);
+		Assert.True(Player.mMiniGame);
+		Drag(wrench, 80, i => bolt + new Vector2((float)System.Math.Cos(i * 0.2f), (float)System.Math.Sin(i * 0.2f)) * 100);
+		Assert.False(Player.mMiniGame);
+		Host.Run(1);
+		Assert.False(wheel.mAttached);
+	}
+
+	[Fact]
 	public void PartDearerThanTheCashCantBeBought()
 	{
-		CarBay.Accept(WheelAndCaliper());
+		Accept(WheelAndCaliper());
 		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
 		Select(wheel);
 		Player.mCash = 100;
@@ -165,17 +232,9 @@ public class ServiceTests
 	[Fact]
 	public void TyreGameEndsOnceTheTyreIsOffInflatedInRangeAndBalanced()
 	{
-		// The vulcanizer's model, which is art: pivots for the two views and the car's wheel.
-		GameObject model = (GameObject)Resources.Load("Prefabs/Tools/Wulkanizacja1");
-		model.transform.Find("PivotUp").localPosition = new Vector3(0, 0, -2);
-		model.transform.Find("PivotSide").localPosition = new Vector3(-2, 0, 0);
-		model.transform.Find("WheelUp/KoloCar_1/Tire").GetComponent<Collider>();
-		model.transform.Find("WheelSide/KoloCar_1/Tire").GetComponent<Collider>();
-		Object.DestroyImmediate(Player.mVulcanization.gameObject);
-		Tool.SetTool(ToolType.Vulcanization, 1);
 		Player.mTutorialVulcanization = true;
 
-		Order order = CarBay.Accept(WheelAndCaliper());
+		Order order = Accept(WheelAndCaliper());
 		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
 		wheel.mOrderUnit.mStatusType = UnitStatus.Yellow;
 		Select(wheel);
@@ -217,7 +276,7 @@ public class ServiceTests
 	[Fact]
 	public void ParkedCarKeepsItsOrderAndComesBackToTheBay()
 	{
-		Order order = CarBay.Accept(WheelAndCaliper());
+		Order order = Accept(WheelAndCaliper());
 		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
 		Select(wheel);
 
@@ -268,7 +327,7 @@ public class ServiceTests
 		order.mUnits.RemoveAt(1);
 		order.mUnits[0].mStatus = Order.mMissing;
 		order.mUnits[0].mStatusType = order.mUnits[0].mStatusBaseType = UnitStatus.Miss;
-		CarBay.Accept(order);
+		Accept(order);
 		Unit wheel = Player.mCar.GetUnitByName("C1_K4_Kolo");
 		Assert.Contains(wheel, order.mUnitsDetached);
 
@@ -301,11 +360,8 @@ public class ServiceTests
 			unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
 			order.mUnits.Add(unit);
 		}
-		CarBay.Accept(order);
+		Accept(order);
 		Player.mTutorialComputer = Player.mTutorialFanBelt = Player.mTutorialAirConditioning = true;
-		// The fan belt game's model, which is art: the car's rollers and their axles.
-		Player.mFanBelt.transform.Find("RolkiCar_1/RolkiCar_1/Rolki");
-		Player.mFanBelt.transform.Find("RolkiCar_1/RolkiCar_1/Os");
 
 		foreach (OrderUnit orderUnit in order.mUnits)
 		{

@@ -1,0 +1,120 @@
+// The blank models that the scripts walk: the models are art, so only the children that the
+// scripts read by name are laid out, as blank placeholders. The cars are built from them into the
+// car prefabs by the project's own CarBuilder, as the editor built them.
+using UnityEngine;
+
+public static class Models
+{
+	public static void Register(Transform toolScrew, Transform fanBelt)
+	{
+		// Toolbox.Awake: the camera pivots and the two drawers, each with its own collider and the
+		// wrenches that Toolbox.Update tells by name.
+		for (int set = 1; set <= 3; set++)
+		{
+			Transform toolbox = ((GameObject)Resources.Load("Prefabs/Tools/Narzedzia" + set)).transform;
+			foreach (string pivot in new string[] { "Pivot", "Pivot1", "Pivot2" })
+			{
+				toolbox.Find(pivot).localPosition = new Vector3(0, 0, -1);
+			}
+			foreach (string wrench in new string[] { "Kolizja", "KluczPlaski_6", "KluczPlaski_8", "KluczPlaski_10", "KluczPlaski_12", "KluczPlaski_14" })
+			{
+				toolbox.Find("Szuflada1/" + wrench);
+			}
+			foreach (string wrench in new string[] { "Kolizja", "KluczNasadowy_11", "KluczNasadowy_13", "KluczNasadowy_15", "KluczNasadowy_17", "KluczNasadowy_19" })
+			{
+				toolbox.Find("Szuflada2/" + wrench);
+			}
+
+			// Vulcanization.Awake and Show: the two views' pivots, and each car's wheel with its tyre.
+			Transform vulcanizer = ((GameObject)Resources.Load("Prefabs/Tools/Wulkanizacja" + set)).transform;
+			vulcanizer.Find("PivotUp").localPosition = new Vector3(0, 0, -2);
+			vulcanizer.Find("PivotSide").localPosition = new Vector3(-2, 0, 0);
+			for (CarState car = CarState.Car_1; car < CarState.None; car++)
+			{
+				vulcanizer.Find("WheelUp/Kolo" + car + "/Tire").GetComponent<Collider>();
+				vulcanizer.Find("WheelSide/Kolo" + car + "/Tire").GetComponent<Collider>();
+			}
+		}
+
+		// ToolScrew.Start: the camera pivot, the two wrenches and their size sets, which are tapped,
+		// and the size number.
+		toolScrew.Find("Pivot").localPosition = new Vector3(0, 0, -1);
+		foreach (string wrench in new string[] { "KluczPlaski", "KluczPlaskiRozmiar", "KluczNasadowy", "KluczNasadowyRozmiar" })
+		{
+			toolScrew.Find(wrench).GetComponent<Collider>();
+		}
+		toolScrew.Find("KluczNumer");
+
+		// FanBeltGame.Show: each car's rollers and axles.
+		for (CarState car = CarState.Car_1; car < CarState.None; car++)
+		{
+			fanBelt.Find("Rolki" + car + "/Rolki" + car + "/Rolki");
+			fanBelt.Find("Rolki" + car + "/Rolki" + car + "/Os");
+		}
+
+		for (CarState car = CarState.Car_1; car < CarState.None; car++)
+		{
+			CarState state = car;
+			Host.AddPrefab("Prefabs/Cars/" + state, () => Car(state));
+		}
+	}
+
+	/// <summary>
+	/// The car's model: one part per catalogue unit under the group that the unit names, each with
+	/// its collider; the wheel's collider "Kolo"; the door "D1" with its collider "Drzwi", holding
+	/// the front window; and a neutral part with the colliders of the engine, chassis and dashboard
+	/// groups. Built by CarBuilder into the car.
+	/// </summary>
+	private static GameObject Car(CarState state)
+	{
+		CarData data = CarData.Get(state);
+		string prefix = "C" + ((int)state + 1) + "_";
+		GameObject model = new GameObject(state.ToString());
+		foreach (string group in new string[] { "_S", "_P", "_W" })
+		{
+			Group(model.transform, group);
+		}
+		Part(state, prefix + "D_Drzwi", Group(model.transform, "_D/D1"), "Kolizja_Drzwi");
+		Part(state, prefix + "N_Karoseria", Group(model.transform, "_N"), "Kolizja_Silnik", "Kolizja_Podwozie", "Kolizja_Wnetrze");
+		foreach (UnitData unit in data.mUnits)
+		{
+			// A premium part takes its base unit's place only when an order asks for it.
+			Transform group = unit.mPremium == PremiumState.Part ? null : Group(model.transform, unit.mName.EndsWith("_O_Szyba1") ? "_D/D1" : "_" + unit.mGroup);
+			Part(state, unit.mPart, group, unit.mName.EndsWith("_Kolo") ? "Kolizja_Kolo" : "Kolizja");
+		}
+
+		model.AddComponent<CarBuilder>().Build();
+		Object.DestroyImmediate(model);
+		return GameObject.Find("/" + state);
+	}
+
+	private static Transform Group(Transform model, string path)
+	{
+		Transform group = model;
+		foreach (string name in path.Split('/'))
+		{
+			Transform child = group.Find(name);
+			if (child == null)
+			{
+				child = new GameObject(name).transform;
+				child.SetParent(group, false);
+			}
+			group = child;
+		}
+		return group;
+	}
+
+	/// <summary>The part's prefab with its colliders, and the part placed under the group when given.</summary>
+	private static void Part(CarState state, string part, Transform group, params string[] colliders)
+	{
+		Transform prefab = ((GameObject)Resources.Load("Parts/" + state + "/" + part)).transform;
+		foreach (string collider in colliders)
+		{
+			prefab.Find(collider);
+		}
+		if (group != null)
+		{
+			new GameObject(part).transform.SetParent(group, false);
+		}
+	}
+}
