@@ -112,4 +112,24 @@ public class MobileTests : IDisposable
 			Player.mAdvertising = true;
 		}
 	}
+
+	[Fact]
+	public void GiftSidePanelLeadsToTheGiftQuestionWithItsGift()
+	{
+		// As Native.AdUpdateTime raises it once a rewarded video is ready.
+		Native.mGiftType = GiftState.Coins;
+		Native.mGiftCount = 2;
+		Native.mGiftShowed = true;
+		Interface.mPanelLeftGift.Show();
+		Interface.mPanelLeftGift.GetComponent<Button>().onClick.Invoke();
+
+		GameObject question = GameObject.Find("/CanvasInterface/PanelQuestionGift");
+		Assert.True(question.activeSelf);
+		Assert.True(question.transform.Find("GiftCoins").gameObject.activeSelf);
+		Assert.Equal("2", question.transform.Find("GiftCoins/Count").GetComponent<Text>().text);
+		question.GetComponent<PanelQuestionGift>().OnNo();
+		Assert.False(Native.mGiftShowed);
+		Assert.False(Interface.mPanelLeftGift.mAnimator.GetBool("state"));
+		question.GetComponent<PanelQuestionGift>().HideSilent();
+	}
 }
