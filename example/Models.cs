@@ -46,15 +46,11 @@ public static class Models
 		toolScrew.Find("KluczNumer");
 
 		// FanBeltGame.Show: each car's rollers and axles, a roller fitting the axle whose name ends
-		// as its own; before the camera, which is the game's own place.
+		// as its own; before the camera, which is the game's own place. And each car's prefab.
 		for (CarState car = CarState.Car_1; car < CarState.None; car++)
 		{
 			fanBelt.Find("Rolki" + car + "/Rolki" + car + "/Rolki/Rolka1").localPosition = new Vector3(-0.1f, 0, 1);
 			fanBelt.Find("Rolki" + car + "/Rolki" + car + "/Os/Os1").localPosition = new Vector3(0.1f, 0, 1);
-		}
-
-		for (CarState car = CarState.Car_1; car < CarState.None; car++)
-		{
 			CarState state = car;
 			Host.AddPrefab("Prefabs/Cars/" + state, () => Car(state));
 		}

@@ -51,15 +51,7 @@ namespace UnityEngine
 		public static GameObject Find(string path)
 		{
 			string[] parts = path.TrimStart('/').Split('/');
-			return Objects().Find(go =>
-			{
-				Transform t = go.transform;
-				for (int i = parts.Length - 1; i >= 0; i--, t = t.parent)
-				{
-					if (t == null || !Is(t, parts[i])) return false;
-				}
-				return !path.StartsWith("/") || t == null;
-			});
+			return Objects().Find(go => Runtime.PathEnds(go.transform, parts, path.StartsWith("/"), Is));
 		}
 
 		/// <summary>
@@ -135,11 +127,12 @@ namespace UnityEngine
 			foreach (Transform child in t.mChildren) Collect(child, all);
 		}
 
-		internal static bool PathEnds(Transform t, string[] parts, bool fromRoot)
+		/// <summary>Whether t's path ends with parts, each step matched by isNamed (by default, by its name).</summary>
+		internal static bool PathEnds(Transform t, string[] parts, bool fromRoot, Func<Transform, string, bool> isNamed = null)
 		{
 			for (int i = parts.Length - 1; i >= 0; i--, t = t.parent)
 			{
-				if (t == null || t.name != parts[i]) return false;
+				if (t == null || (isNamed == null ? t.name != parts[i] : !isNamed(t, parts[i]))) return false;
 			}
 			return !fromRoot || t == null;
 		}
