@@ -5,7 +5,7 @@ using UnityEngine;
 
 public static class Models
 {
-	public static void Register(Transform toolScrew, Transform fanBelt)
+	public static void Register(Transform toolScrew, Transform fanBelt, Transform airConditioning, Transform computer)
 	{
 		// Toolbox.Awake: the camera pivots and the two drawers, each with its own collider and the
 		// wrenches that Toolbox.Update tells by name.
@@ -44,6 +44,39 @@ public static class Models
 			toolScrew.Find(wrench).GetComponent<Collider>();
 		}
 		toolScrew.Find("KluczNumer");
+
+		// AirConditioning.Awake: six bacteria under "dirts", where the game keeps them; and the red
+		// and blue sprays, each with its smoke and its tube's tip at the pointer, as the dragged
+		// spray is lifted above it. All before the game's camera, which is its own place.
+		Transform dirts = airConditioning.Find("dirts");
+		dirts.localPosition = new Vector3(0, 0, 3);
+		for (int i = 0; i < 6; i++)
+		{
+			dirts.Find("Dirt" + (i + 1)).localPosition = new Vector3(-2.5f + i % 3 * 1.5f, -0.5f + i / 3 * 2, 0);
+		}
+		foreach (string spray in new string[] { "SprayRed", "SprayBlue" })
+		{
+			Transform can = airConditioning.Find(spray);
+			can.localPosition = new Vector3(spray == "SprayRed" ? 3 : 5, -2, 3);
+			can.GetComponent<Collider>();
+			can.Find("Smoke");
+			can.Find("Rurka").localPosition = new Vector3(0, -1.2f, 0);
+			can.Find("Rurka").localScale = Vector3.one * 0.2f;
+		}
+
+		// ComputerGame: three gauges before its camera, each a light whose mesh rises from its
+		// pivot, so that its height, as the game scales it, moves its top over its slider's
+		// travel; the slider, whose box the top must stay in; and the diode.
+		for (int i = 1; i <= 3; i++)
+		{
+			Transform gauge = computer.Find("Miernik" + i);
+			gauge.localPosition = new Vector3((i - 2) * 0.05f, 0, 0.5f);
+			Transform light = gauge.Find("Swiatlo" + i);
+			light.localPosition = new Vector3(0, -0.0802f, 0);
+			light.GetComponent<MeshFilter>().mesh = new Mesh { bounds = new Bounds(new Vector3(0, 0.0124f, 0), new Vector3(0.01f, 0.0248f, 0.01f)) };
+			gauge.Find("Suwak" + i).localScale = new Vector3(0.01f, 0.008f, 0.01f);
+			gauge.Find("Lampka" + i).localPosition = new Vector3(0, 0.04f, 0);
+		}
 
 		// FanBeltGame.Show: each car's rollers and axles, a roller fitting the axle whose name ends
 		// as its own; before the camera, which is the game's own place. And each car's prefab.

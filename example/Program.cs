@@ -1,6 +1,6 @@
 // The host: does the engine's part of running the game. It loads "Loading", runs frames, and
 // plays one command a line from standard input or from the file given as argument:
-//   wait S | click PATH | send PATH METHOD [ARG] | tap [PATH] | drag [PATH] X Y X Y... | key NAME
+//   wait S | click PATH | send PATH METHOD [ARG] | slide PATH VALUE METHOD | tap [PATH] | drag [PATH] X Y X Y... | key NAME
 //   | screen | quit
 // In a PATH, NAME[n] is the n-th of the children so named. Option --data DIR sets the save folder.
 // Logs go to standard error, screen to standard output.
@@ -53,6 +53,8 @@ public static class Program
 				{
 					Text text = Host.Peek<Text>(go);
 					if (text != null && text.enabled) Console.WriteLine(Host.PathOf(go.transform) + ": " + text.text);
+					Slider slider = Host.Peek<Slider>(go);
+					if (slider != null && slider.enabled) Console.WriteLine(Host.PathOf(go.transform) + ": " + slider.value.ToString(CultureInfo.InvariantCulture));
 				}
 				return null;
 			case "tap":
@@ -86,6 +88,15 @@ public static class Program
 				if (refused != null) return refused;
 				Host.Peek<Button>(target)?.onClick.Invoke();
 				break;
+			case "slide":
+				// The slider's handle dragged to VALUE, then the handler that the scene wires to it.
+				Slider moved = Host.Peek<Slider>(target);
+				if (moved == null || words.Length < 4) return "no slider or no method there";
+				refused = CantPress(target);
+				if (refused != null) return refused;
+				moved.value = Mathf.Clamp01(float.Parse(words[2], CultureInfo.InvariantCulture));
+				words = new string[] { "send", words[1], words[3] };
+				goto case "send";
 			case "send":
 				if (words.Length < 3) return "no method given";
 				// A scene's event comes from a control that a player can press, and its handler is

@@ -23,8 +23,9 @@ public static class Scenes
 			GameObject.Find("/UnitRepair").GetComponent<UnitRepair>();
 			GameObject.Find("/ComputerGame").GetComponent<ComputerGame>();
 			GameObject.Find("/FanBeltGame").GetComponent<FanBeltGame>();
+			// The models before the air-conditioning game, which counts its bacteria as it wakes.
+			Models.Register(GameObject.Find("/ToolScrew").transform, GameObject.Find("/FanBeltGame").transform, GameObject.Find("/AirConditioning").transform, GameObject.Find("/ComputerGame").transform);
 			GameObject.Find("/AirConditioning").GetComponent<AirConditioning>();
-			Models.Register(GameObject.Find("/ToolScrew").transform, GameObject.Find("/FanBeltGame").transform);
 
 			// The scripts' camera is the main camera, behind the bay and looking at it.
 			GameObject camera = GameObject.Find("/Camera");
@@ -62,7 +63,7 @@ public static class Scenes
 			canvas.Find("PanelLeftGift").GetComponent<Button>().onClick.AddListener(canvas.Find("PanelQuestionGift").GetComponent<PanelQuestionGift>().Show);
 			// The rows that are themselves the button their handler is wired to, as the scene's
 			// objects and the prefabs carry it.
-			foreach (string row in new string[] { "OrderItem", "AuctionItem", "ParkingItem" })
+			foreach (string row in new string[] { "OrderItem", "AuctionItem", "ParkingItem", "StatisticsItem" })
 			{
 				((GameObject)Resources.Load("Prefabs/UI/" + row)).GetComponent<Button>();
 			}

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's built-in components and assets: a simple perspective camera,
-// physics that hits only the collider the host puts under the pointer, bounds from the transform,
-// and renderers, materials, sounds and animations that keep their values and draw or play nothing.
+// physics that hits only the collider the host puts under the pointer, bounds from the transform
+// and the mesh, and renderers, materials, sounds and animations that keep their values and draw or
+// play nothing.
 using System;
 using System.Collections.Generic;
 
@@ -150,7 +151,15 @@ namespace UnityEngine
 		private Material mMaterial;
 
 		public Material material { get { return mMaterial ?? (mMaterial = new Material()); } set { mMaterial = value; } }
-		public Bounds bounds { get { return new Bounds(transform.position, transform.lossyScale); } }
+		/// <summary>The mesh's bounds, a unit cube about the pivot when there is none, placed and scaled as the object.</summary>
+		public Bounds bounds
+		{
+			get
+			{
+				Bounds mesh = Host.Peek<MeshFilter>(gameObject)?.mesh?.bounds ?? new Bounds(Vector3.zero, Vector3.one);
+				return new Bounds(transform.TransformPoint(mesh.center), Vector3.Scale(transform.lossyScale, mesh.size));
+			}
+		}
 	}
 
 	public class MeshRenderer : Renderer { }
@@ -160,7 +169,11 @@ namespace UnityEngine
 		public Mesh mesh;
 	}
 
-	public class Mesh : Object { }
+	public class Mesh : Object
+	{
+		/// <summary>In the object's own space.</summary>
+		public Bounds bounds = new Bounds(Vector3.zero, Vector3.one);
+	}
 	public class Shader : Object
 	{
 		private static Dictionary<string, Shader> mShaders = new Dictionary<string, Shader>();

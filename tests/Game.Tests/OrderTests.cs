@@ -50,6 +50,7 @@ public class OrderTests
 		finally
 		{
 			Order.mList.AddRange(open);
+			Order.SetClients();
 			Player.mLevel = level;
 			for (int i = 0; i < bought.Count; i++) Career.mLicences[i].mBought = bought[i];
 		}

@@ -346,6 +346,81 @@ public class ServiceTests
 		Assert.True(Interface.mPanelEndOrder.gameObject.activeSelf);
 	}
 
+	/// <summary>
+	/// An order whose worn dashboard unit is taken off and sent to repair, the first time, so that
+	/// its mini-game opens with its tutorial, whose two screens are tapped through.
+	/// </summary>
+	private static OrderUnit RepairFirstTime(string name)
+	{
+		Order order = WheelAndCaliper();
+		OrderUnit unit = new OrderUnit(CarData.Get(CarState.Car_1).GetUnit(name));
+		unit.mType = unit.mData.mType;
+		unit.mStatus = 50;
+		unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
+		order.mUnits.Add(unit);
+		Accept(order);
+		Player.mCar.SelectUnit(Player.mCar.GetUnitByName(name));
+		Interface.mPanelLeft.onDetach();
+		Host.Run(1);
+		Detached(Player.mCar.GetUnitByName(name));
+		Interface.mPanelDetached.OnRepair();
+		Host.Run(0.2f);
+		GameFixture.Tap();
+		GameFixture.Tap();
+		return unit;
+	}
+
+	[Fact]
+	public void AirConditioningIsCleanedBacteriumByBacteriumWithTheSprayOfItsColour()
+	{
+		Player.mTutorialAirConditioning = false;
+		int repaired = Achievement.mAirRepaired.mCount;
+		OrderUnit unit = RepairFirstTime("C1_W_Klimatyzator");
+
+		// A spray is pressed where it stands and held with its tube's tip on the bacterium; the
+		// other colour's spray leaves it as it is.
+		Transform game = Player.mAirConditioning.transform;
+		void Spray(string spray, Transform dirt)
+		{
+			Collider can = game.Find(spray).GetComponent<Collider>();
+			Vector2 from = Camera.main.WorldToScreenPoint(can.transform.position), to = Camera.main.WorldToScreenPoint(dirt.position);
+			Drag(can, 45, i => i == 0 ? from : to);
+		}
+		foreach (Transform dirt in game.Find("dirts"))
+		{
+			bool red = dirt.name == "DirtRed";
+			Spray(red ? "SprayBlue" : "SprayRed", dirt);
+			Assert.Equal(1, dirt.GetComponent<Renderer>().material.color.a);
+			Spray(red ? "SprayRed" : "SprayBlue", dirt);
+		}
+		Assert.False(Player.mMiniGame);
+		Assert.True(Player.mTutorialAirConditioning);
+		Assert.Equal(UnitStatus.Green, unit.mStatusType);
+		Assert.Equal(repaired + 1, Achievement.mAirRepaired.mCount);
+	}
+
+	[Fact]
+	public void ComputerIsSetByKeepingEachLightsTopInItsSlider()
+	{
+		Player.mTutorialComputer = false;
+		int repaired = Achievement.mComputerRepaired.mCount;
+		OrderUnit unit = RepairFirstTime("C1_W_Komputer");
+
+		// Each slider dragged after the top of its light for five seconds, as the gauge holds
+		// after a hundred frames in its box; the game lifts the slider 0.015 above the pointer.
+		for (int i = 1; i <= 3 && Player.mMiniGame; i++)
+		{
+			Transform gauge = Player.mComputer.transform.Find("Miernik" + i);
+			Renderer light = gauge.Find("Swiatlo" + i).GetComponent<Renderer>();
+			Collider slider = gauge.Find("Suwak" + i).GetComponent<Collider>();
+			Drag(slider, 150, frame => Camera.main.WorldToScreenPoint(new Vector3(light.bounds.center.x, light.bounds.max.y - 0.015f, light.bounds.center.z)));
+		}
+		Assert.False(Player.mMiniGame);
+		Assert.True(Player.mTutorialComputer);
+		Assert.Equal(UnitStatus.Green, unit.mStatusType);
+		Assert.Equal(repaired + 1, Achievement.mComputerRepaired.mCount);
+	}
+
 	[Fact]
 	public void EachRepairMiniGameOpensForItsPartAndItsCoinShortcutFinishesIt()
 	{
