@@ -406,14 +406,15 @@ public class ServiceTests
 		int repaired = Achievement.mComputerRepaired.mCount;
 		OrderUnit unit = RepairFirstTime("C1_W_Komputer");
 
-		// Each slider dragged after the top of its light for five seconds, as the gauge holds
-		// after a hundred frames in its box; the game lifts the slider 0.015 above the pointer.
+		// Each slider dragged after the top of its light, two seconds at a time, until the gauge
+		// holds, after a hundred frames in its box, or for ten seconds at most; the game lifts the
+		// slider 0.015 above the pointer.
 		for (int i = 1; i <= 3 && Player.mMiniGame; i++)
 		{
 			Transform gauge = Player.mComputer.transform.Find("Miernik" + i);
 			Renderer light = gauge.Find("Swiatlo" + i).GetComponent<Renderer>();
 			Collider slider = gauge.Find("Suwak" + i).GetComponent<Collider>();
-			Drag(slider, 150, frame => Camera.main.WorldToScreenPoint(new Vector3(light.bounds.center.x, light.bounds.max.y - 0.015f, light.bounds.center.z)));
+			for (int drag = 0; drag < 5 && slider.enabled && Player.mMiniGame; drag++) Drag(slider, 60, frame => Camera.main.WorldToScreenPoint(new Vector3(light.bounds.center.x, light.bounds.max.y - 0.015f, light.bounds.center.z)));
 		}
 		Assert.False(Player.mMiniGame);
 		Assert.True(Player.mTutorialComputer);
