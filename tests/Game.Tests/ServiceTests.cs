@@ -346,6 +346,16 @@ public class ServiceTests
 		Assert.True(Interface.mPanelEndOrder.gameObject.activeSelf);
 	}
 
+	/// <summary>Car_1's unit, worn yellow, as an order asks for it.</summary>
+	private static OrderUnit Worn(string name)
+	{
+		OrderUnit unit = new OrderUnit(CarData.Get(CarState.Car_1).GetUnit(name));
+		unit.mType = unit.mData.mType;
+		unit.mStatus = 50;
+		unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
+		return unit;
+	}
+
 	/// <summary>
 	/// An order whose worn dashboard unit is taken off and sent to repair, the first time, so that
 	/// its mini-game opens with its tutorial, whose two screens are tapped through.
@@ -353,10 +363,7 @@ public class ServiceTests
 	private static OrderUnit RepairFirstTime(string name)
 	{
 		Order order = WheelAndCaliper();
-		OrderUnit unit = new OrderUnit(CarData.Get(CarState.Car_1).GetUnit(name));
-		unit.mType = unit.mData.mType;
-		unit.mStatus = 50;
-		unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
+		OrderUnit unit = Worn(name);
 		order.mUnits.Add(unit);
 		Accept(order);
 		Player.mCar.SelectUnit(Player.mCar.GetUnitByName(name));
@@ -368,6 +375,14 @@ public class ServiceTests
 		GameFixture.Tap();
 		GameFixture.Tap();
 		return unit;
+	}
+
+	/// <summary>The game closed with the unit repaired and counted once more in its statistic.</summary>
+	private static void Repaired(OrderUnit unit, Achievement statistic, int before)
+	{
+		Assert.False(Player.mMiniGame);
+		Assert.Equal(UnitStatus.Green, unit.mStatusType);
+		Assert.Equal(before + 1, statistic.mCount);
 	}
 
 	[Fact]
@@ -393,10 +408,8 @@ public class ServiceTests
 			Assert.Equal(1, dirt.GetComponent<Renderer>().material.color.a);
 			Spray(red ? "SprayRed" : "SprayBlue", dirt);
 		}
-		Assert.False(Player.mMiniGame);
+		Repaired(unit, Achievement.mAirRepaired, repaired);
 		Assert.True(Player.mTutorialAirConditioning);
-		Assert.Equal(UnitStatus.Green, unit.mStatusType);
-		Assert.Equal(repaired + 1, Achievement.mAirRepaired.mCount);
 	}
 
 	[Fact]
@@ -416,10 +429,8 @@ public class ServiceTests
 			Collider slider = gauge.Find("Suwak" + i).GetComponent<Collider>();
 			for (int drag = 0; drag < 5 && slider.enabled && Player.mMiniGame; drag++) Drag(slider, 60, frame => Camera.main.WorldToScreenPoint(new Vector3(light.bounds.center.x, light.bounds.max.y - 0.015f, light.bounds.center.z)));
 		}
-		Assert.False(Player.mMiniGame);
+		Repaired(unit, Achievement.mComputerRepaired, repaired);
 		Assert.True(Player.mTutorialComputer);
-		Assert.Equal(UnitStatus.Green, unit.mStatusType);
-		Assert.Equal(repaired + 1, Achievement.mComputerRepaired.mCount);
 	}
 
 	[Fact]
@@ -429,11 +440,7 @@ public class ServiceTests
 		order.mUnits.Clear();
 		foreach (string name in new string[] { "C1_W_Komputer", "C1_S_Pasek", "C1_W_Klimatyzator" })
 		{
-			OrderUnit unit = new OrderUnit(CarData.Get(CarState.Car_1).GetUnit(name));
-			unit.mType = unit.mData.mType;
-			unit.mStatus = 50;
-			unit.mStatusType = unit.mStatusBaseType = UnitStatus.Yellow;
-			order.mUnits.Add(unit);
+			order.mUnits.Add(Worn(name));
 		}
 		Accept(order);
 		Player.mTutorialComputer = Player.mTutorialFanBelt = Player.mTutorialAirConditioning = true;
