@@ -107,11 +107,10 @@ public class AirConditioning : MonoBehaviour
             RaycastHit hit;
             Ray ray = Camera.main.ScreenPointToRay(GameInput.GetPosition());
 
-            if (Physics.Raycast(ray, out hit))
+            // Only a spray is picked up; it has "Smoke" and "Rurka" children.
+            if (Physics.Raycast(ray, out hit) && hit.collider.name.StartsWith("Spray"))
             {
-                // The hit transform is used as the spray and must have "Smoke" and "Rurka"
-                // children.
-                if (hit.collider) mSpraySelected = hit.collider.transform;
+                mSpraySelected = hit.collider.transform;
 
                 mParticle = mSpraySelected.Find("Smoke").GetComponent<ParticleSystem>();
                 mParticle.Stop();

@@ -20,9 +20,12 @@ public class CarBuilder : MonoBehaviour
       CarData.Init();
       }
 
-    // A car left from an earlier build shares this object's name and is removed first. Find can
-    // return this object itself, which must survive.
-    GameObject go = GameObject.Find(name);
+    // A car left from an earlier build shares this object's name and is removed first. This object
+    // goes nameless while Find looks, so Find can't return it.
+    string car_name = name;
+    name = string.Empty;
+    GameObject go = GameObject.Find(car_name);
+    name = car_name;
     if (go != gameObject)
       {
       DestroyImmediate(go); 
@@ -90,13 +93,13 @@ public class CarBuilder : MonoBehaviour
       }
 
     // Unit names are matched by exact string equality, so catalogue names and prefab names must
-    // agree character for character. A unit the catalogue lacks gives null from GetUnit, and
-    // reading mDetached on that throws.
+    // agree character for character. A unit the catalogue lacks gives null from GetUnit and gets
+    // no children.
     CarData data = CarData.Get(name);
     foreach (Unit unit in car.mUnits)
       {
       UnitData unit_data = data.GetUnit(unit.name);
-      if (unit_data.mDetached.Length > 0)
+      if (unit_data != null && unit_data.mDetached.Length > 0)
         {
         // unit detached childs
         for (int i = 0; i < unit_data.mDetached.Length; i++)

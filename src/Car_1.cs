@@ -89,9 +89,7 @@ public class Car_1 : CarData
     mUnits.Add(new UnitData("C1_P_PompaPaliwa+DELPHI", "Y", string.Empty, "RSTUYZ", 6, 140, WrenchState.Normal_10, "C1P3", TranslateState.PartP13D, "P_PompaPaliwaDELPHI"));
     mUnits.Add(new UnitData("C1_P_RuraA", "Z", "C1_P_TlumikB", "RSTUWXYZ", 2, 150, WrenchState.Normal_6, "C1P4", TranslateState.PartP2, "C1_P_RuraA"));
     mUnits.Add(new UnitData("C1_P_RuraB", "Z", "C1_P_Katalizator", "RSTUWXYZ", 2, 150, WrenchState.Normal_6, "C1P5", TranslateState.PartP4, "C1_P_RuraB"));
-    // This entry passes "C1_P_RuraA" as its last argument, the same value as the RuraA entry
-    // above.
-    mUnits.Add(new UnitData("C1_P_RuraC", "Z", "C1_P_RuraB", "RSTUWXYZ", 2, 150, WrenchState.Normal_6, "C1P6", TranslateState.PartP3, "C1_P_RuraA"));
+    mUnits.Add(new UnitData("C1_P_RuraC", "Z", "C1_P_RuraB", "RSTUWXYZ", 2, 150, WrenchState.Normal_6, "C1P6", TranslateState.PartP3, "C1_P_RuraC"));
     mUnits.Add(new UnitData("C1_P_TlumikA1", "Z", string.Empty, "TUWXYZ", 1, 250, WrenchState.Normal_8, "C1P7", TranslateState.PartP5, "C1_P_TlumikA1"));
     mUnits.Add(new UnitData("C1_P_TlumikA2", "Z", string.Empty, "TUWXYZ", 1, 250, WrenchState.Normal_8, "C1P8", TranslateState.PartP6, "C1_P_TlumikA2"));
     mUnits.Add(new UnitData("C1_P_TlumikB", "Z", "C1_P_TlumikA1|C1_P_TlumikA2", "TUWXYZ", 4, 350, WrenchState.Normal_8, "C1P9", TranslateState.PartP7, "C1_P_TlumikB"));

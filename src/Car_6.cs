@@ -23,7 +23,7 @@ public class Car_6 : CarData
         mUnits.Add(new UnitData("C6_O_Szyba4", "-X", string.Empty, "d", 12, 280, "C6O4", TranslateState.PartO5, "C6_O_Szyba4"));
         // The T side windows share the side-window fault letters "c" and "d" but cost far less
         // than the main side windows (100 against 280–300).
-        mUnits.Add(new UnitData("C6_O_Szyba3T", "-X", string.Empty, "c", 12, 100, "C6O5", TranslateState.PartO9, "C6_O_Szyba3T"));
+        mUnits.Add(new UnitData("C6_O_Szyba3T", "X", string.Empty, "c", 12, 100, "C6O5", TranslateState.PartO9, "C6_O_Szyba3T"));
         mUnits.Add(new UnitData("C6_O_Szyba4T", "-X", string.Empty, "d", 12, 100, "C6O6", TranslateState.PartO10, "C6_O_Szyba4T"));
         mUnits.Add(new UnitData("C6_O_SzybaTL", "X", string.Empty, "c", 12, 170, "C6O7", TranslateState.PartO3, "C6_O_SzybaTL"));
         mUnits.Add(new UnitData("C6_O_SzybaTP", "-X", string.Empty, "d", 12, 170, "C6O8", TranslateState.PartO6, "C6_O_SzybaTP"));

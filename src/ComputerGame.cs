@@ -162,13 +162,11 @@ public class ComputerGame : MonoBehaviour
 			RaycastHit hit;
 			Ray ray = Camera.main.ScreenPointToRay (GameInput.GetPosition ());
 
-			if (Physics.Raycast (ray, out hit)) {
+			// Only a slider is taken; GetSliderId gives -1 for any other collider.
+			if (Physics.Raycast (ray, out hit) && GetSliderId (hit.collider.transform) != -1) {
 
-				if (hit.collider)
-					mSelectedSlider = hit.collider.transform;
+				mSelectedSlider = hit.collider.transform;
 
-				// Any hit collider becomes the selection; GetSliderId returns -1 for non-sliders,
-				// which would throw on mHolding.
 				int id = GetSliderId (mSelectedSlider);
 
 				mHolding [id] = true;
@@ -234,8 +232,9 @@ public class ComputerGame : MonoBehaviour
 
 	void UpdateParameter(int parameter){
 
-		// Stabilized gauges freeze so their state and progress stop changing.
-		if (mStabilized [parameter])
+		// Stabilized gauges freeze so their state and progress stop changing, and all of them
+		// once the game has closed, as Done can close it before the frame's last gauge.
+		if (mStabilized [parameter] || !gameObject.activeSelf)
 					return;
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using UnityEngine;
@@ -159,12 +160,12 @@ public class Data
 	}
 
 	/// <summary>
-	/// Float text uses the current culture, and GetFloat parses with the current culture too, so a
-	/// file written under one culture can misread under another.
+	/// Float text is written and read in the invariant culture, so a file reads the same under any
+	/// device culture.
 	/// </summary>
 	public static void AddData(string name, float value)
     {
-        mData.Append("^" + name + ":" + value);
+        mData.Append("^" + name + ":" + value.ToString(CultureInfo.InvariantCulture));
     }
 
     public static void AddData(string name, bool value)
@@ -224,8 +225,8 @@ public class Data
 }
 
 /// <summary>
-/// The first piece is the group name; later pieces each become an item, skipping any that are empty
-/// after splitting on ':'.
+/// The first piece is the group name; later pieces each become an item split on ':', where an empty
+/// value keeps its place.
 /// </summary>
 public class DataGroup
 {
@@ -239,7 +240,7 @@ public class DataGroup
 
 		for (int i = 1; i < group.Length; ++i)
 		{
-			string[] items = group[i].Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] items = group[i].Split(new char[] { ':' });
 
 			if (items.Length > 0)
 			{
@@ -318,7 +319,7 @@ public class DataItem
 		
 		float val = 0f;
 		
-		float.TryParse(mData[index], out val);
+		float.TryParse(mData[index], NumberStyles.Float, CultureInfo.InvariantCulture, out val);
 		
 		return val;
 	}

@@ -64,12 +64,14 @@ public class Door : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Snaps to closed without re-enabling, so a swing already running continues to close from its
-	/// current angle rather than jumping.
+	/// Snaps to closed without re-enabling; a swing already running ends there, and the next tap
+	/// opens from closed.
 	/// </summary>
 	public void CloseTutorial()
 	{
 		mOpening = false;
+
+		mAngle = 0.0f;
 
 		transform.localRotation = Quaternion.Euler(0f, 0f, 0f);
 	}

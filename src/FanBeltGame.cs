@@ -130,14 +130,11 @@ public class FanBeltGame : MonoBehaviour
 
 			Ray ray  = Camera.main.ScreenPointToRay(GameInput.GetPosition());
 
-			if (Physics.Raycast(ray, out hit)) {
+			// Only a roller not yet placed is taken, never an axle.
+			if (Physics.Raycast(ray, out hit) && mRolls.Contains(hit.collider.transform)) {
 
-				if (hit.collider) { 
-					mSelectedRoll = hit.collider.transform;
-				}
+				mSelectedRoll = hit.collider.transform;
 
-				// If the ray hits nothing selectable on a later press, the previous selection is
-				// kept and recoloured.
 				mSelectedRoll.GetComponent<Renderer>().material.color = Color.yellow;
 
 				mBackPosition = mSelectedRoll.position;

@@ -20,22 +20,22 @@ public class LocalizationChinese : Localization {
 		mText[1] = "Car Mechanic Simulator是最重要的游戏为每一个车迷。";
 
 		// The first line uses = and the rest use +=, so running Prepare again replaces this text
-		// instead of appending a second copy. The pieces are joined in the order written, with
-		// nothing added between them.
+		// instead of appending a second copy. The pieces are joined in the order written, each on
+		// a line of its own.
 		mText[2] = "试一试当修理汽车师多少迷人。";
-		mText[2] += "- 维修汽车，获得经验";
-		mText[2] += "- 为修理各种汽车买执照";
-		mText[2] += "- 参加二手汽车拍卖";
-		mText[2] += "- 升级你的修理厂，设备和工具";
-		mText[2] += "- 在各种可利用的任务中选择最有趣的";
-		mText[2] += "- 更换或修理坏了车零件";
-		mText[2] += "- 作特殊使命，获得奖品";
-		mText[2] += "游戏包括：";
-		mText[2] += "- 7辆基本汽车";
-		mText[2] += "- 2所不同的修理厂，24个发展方式";
-		mText[2] += "- 200多各种车零件";
-		mText[2] += "- 无限数的任务";
-		mText[2] += "- 无限数的特殊使命";
+		mText[2] += "\n- 维修汽车，获得经验";
+		mText[2] += "\n- 为修理各种汽车买执照";
+		mText[2] += "\n- 参加二手汽车拍卖";
+		mText[2] += "\n- 升级你的修理厂，设备和工具";
+		mText[2] += "\n- 在各种可利用的任务中选择最有趣的";
+		mText[2] += "\n- 更换或修理坏了车零件";
+		mText[2] += "\n- 作特殊使命，获得奖品";
+		mText[2] += "\n游戏包括：";
+		mText[2] += "\n- 7辆基本汽车";
+		mText[2] += "\n- 2所不同的修理厂，24个发展方式";
+		mText[2] += "\n- 200多各种车零件";
+		mText[2] += "\n- 无限数的任务";
+		mText[2] += "\n- 无限数的特殊使命";
 
 		mText[3] = "汽车，汽车技工，模拟器，车库，车狂热家，修理，修理";
 

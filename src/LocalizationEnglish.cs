@@ -21,22 +21,21 @@ public class LocalizationEnglish : Localization
 		// Key 2 is built by appending, so this plain assignment must come first. If it were turned
 		// into +=, the lines below would be added to whatever key 2 already held.
 		mText[2] = "See for yourself that the job of a car mechanic is very interesting.";
-		// The appended pieces are joined with no separator, because += adds no newline. Each
-		// bullet therefore follows the previous sentence directly on the same line. Any line break
-		// has to be written into the strings themselves.
-		mText[2] += "– Perform repairs and gain experience";
-		mText[2] += "– Buy licenses to repair new cars";
-		mText[2] += "– Participate in auctions to buy used cars";
-		mText[2] += "– Improve your workshop, its equipment, and tools";
-		mText[2] += "– Choose the most suitable tasks out of many available";
-		mText[2] += "– Replace or fix damaged car parts";
-		mText[2] += "– Finish special tasks and obtain rewards";
-		mText[2] += "Game features:";
-		mText[2] += "– 7 basic cars";
-		mText[2] += "– 2 different workshops and 24 possible upgrades";
-		mText[2] += "– Over 200 various parts";
-		mText[2] += "– An unlimited number of tasks to complete";
-		mText[2] += "– An unlimited number of special tasks";
+		// += adds no newline, so each appended piece starts with its own "\n" and every bullet
+		// stands on a line of its own.
+		mText[2] += "\n– Perform repairs and gain experience";
+		mText[2] += "\n– Buy licenses to repair new cars";
+		mText[2] += "\n– Participate in auctions to buy used cars";
+		mText[2] += "\n– Improve your workshop, its equipment, and tools";
+		mText[2] += "\n– Choose the most suitable tasks out of many available";
+		mText[2] += "\n– Replace or fix damaged car parts";
+		mText[2] += "\n– Finish special tasks and obtain rewards";
+		mText[2] += "\nGame features:";
+		mText[2] += "\n– 7 basic cars";
+		mText[2] += "\n– 2 different workshops and 24 possible upgrades";
+		mText[2] += "\n– Over 200 various parts";
+		mText[2] += "\n– An unlimited number of tasks to complete";
+		mText[2] += "\n– An unlimited number of special tasks";
 
 		// This is a single comma-separated string, kept as it stands. Any split into separate
 		// keywords is done by whoever reads it, not here.

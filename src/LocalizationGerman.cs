@@ -19,21 +19,21 @@ public class LocalizationGerman : Localization
 		Localization.mText[0+2] = "Überzeuge dich, dass die Arbeit als Automechaniker spannend ist.";
 		// Each "+=" appends directly to slot 2. Any spacing or line break between list items has
 		// to be inside the literals themselves.
-		Localization.mText[0+2] += "- Mach die Reparaturen und gewinne Erfahrung";
-		Localization.mText[0+2] += "- Kauf die Lizenz für die Reparaturen der neuen Autos";
-		Localization.mText[0+2] += "- Niimm an einer Auktion der ausgedienten Autos teil";
-		Localization.mText[0+2] += "- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
-		Localization.mText[0+2] += "- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
-		Localization.mText[0+2] += "- Wechsle aus oder reparier beschädigte Autoteile";
-		Localization.mText[0+2] += "- Erfüll spezielle Aufgaben und bekomme einen Preis";
-		Localization.mText[0+2] += "Im Spiel findest du:";
-		Localization.mText[0+2] += "- 7 Hauptautos";
-		Localization.mText[0+2] += "- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
-		Localization.mText[0+2] += "- Über 200 verschiedene Teile";
-		Localization.mText[0+2] += "- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
+		Localization.mText[0+2] += "\n- Mach die Reparaturen und gewinne Erfahrung";
+		Localization.mText[0+2] += "\n- Kauf die Lizenz für die Reparaturen der neuen Autos";
+		Localization.mText[0+2] += "\n- Niimm an einer Auktion der ausgedienten Autos teil";
+		Localization.mText[0+2] += "\n- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
+		Localization.mText[0+2] += "\n- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
+		Localization.mText[0+2] += "\n- Wechsle aus oder reparier beschädigte Autoteile";
+		Localization.mText[0+2] += "\n- Erfüll spezielle Aufgaben und bekomme einen Preis";
+		Localization.mText[0+2] += "\nIm Spiel findest du:";
+		Localization.mText[0+2] += "\n- 7 Hauptautos";
+		Localization.mText[0+2] += "\n- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
+		Localization.mText[0+2] += "\n- Über 200 verschiedene Teile";
+		Localization.mText[0+2] += "\n- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
 		// "%v" is a placeholder kept verbatim in the German text. Every entry that has it must
 		// keep exactly one "%v", because the value is put in at that spot.
-		Localization.mText[0+2] += "- Unbegrenzte Anzahl von speziellen Aufgaben";
+		Localization.mText[0+2] += "\n- Unbegrenzte Anzahl von speziellen Aufgaben";
 
 		// Slot 3 is a comma-separated keyword list, not German prose. It stays in the same form in
 		// every language.

@@ -24,31 +24,31 @@ public class LocalizationItalian : Localization
 		mText [2] = "Vedi come può essere affascinante il lavoro di un meccanico.";
 		
 		// - make repairs and get experience
-		mText [2] += "- fai le riparazioni e guadagna l’esperienza";
+		mText [2] += "\n- fai le riparazioni e guadagna l’esperienza";
 		// - buy licenses for repair of new cars
-		mText [2] += "- compra le licenze sulle riparazioni delle macchine nuove";
+		mText [2] += "\n- compra le licenze sulle riparazioni delle macchine nuove";
 		// - participate in auctions of different cars
-		mText [2] += "- partecipa alle aste delle macchine usate";
+		mText [2] += "\n- partecipa alle aste delle macchine usate";
 		// - improve garage, equipment and tools
-		mText [2] += "- migliora la tua officina, l’attrezzatura e gli strumenti";
+		mText [2] += "\n- migliora la tua officina, l’attrezzatura e gli strumenti";
 		// - among the diversity of work choose the most exciting to you
-		mText [2] += "- tra molte commissioni disponibili scegli quelle che ti interessano di più";
+		mText [2] += "\n- tra molte commissioni disponibili scegli quelle che ti interessano di più";
 		// - replace and repair broken car parts
-		mText [2] += "- sostituisci o ripara i pezzi rotti delle macchine";
+		mText [2] += "\n- sostituisci o ripara i pezzi rotti delle macchine";
 		// - complete special missions and get win bonuses
-		mText [2] += "- svolgi le missioni speciali e vinci i premi";
+		mText [2] += "\n- svolgi le missioni speciali e vinci i premi";
 		// What You Will See in the Game:
-		mText [2] += "Troverai nel gioco:";
+		mText [2] += "\nTroverai nel gioco:";
 		// - more than 7 cars
-		mText [2] += "- 7 macchine di base";
+		mText [2] += "\n- 7 macchine di base";
 		// - 2 different garages, 24 possibilities of their modernization
-		mText [2] += "- 2 officine diverse e 24 possibilità per modernizzarle";
+		mText [2] += "\n- 2 officine diverse e 24 possibilità per modernizzarle";
 		// - more than 200 various spare parts
-		mText [2] += "- più di 200 pezzi diversi";
+		mText [2] += "\n- più di 200 pezzi diversi";
 		// - unlimitedly amount of jobs for completion
-		mText [2] += "- una quantità illimitata di commissioni da completare";
+		mText [2] += "\n- una quantità illimitata di commissioni da completare";
 		// - unlimitedly amount of special missions
-		mText [2] += "- una quantità illimitata di missioni speciali";
+		mText [2] += "\n- una quantità illimitata di missioni speciali";
 		
 		// car, mechanic, simulator, garage, gearhead, repair, fix
 		mText [3] = "car, mechanic, simulator, garage, gearhead, repair, fix";

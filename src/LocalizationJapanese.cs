@@ -21,21 +21,20 @@ public class LocalizationJapanese : Localization
         // calling Prepare again rebuilds the text instead of appending a second copy. Moving any
         // += above it would lose that piece.
         mText[2] = "自動車整備士の仕事がどんなにエキサイティングであるかを体験してみてください。";
-        // The list items are joined with no separator, so entry 2 ends up as one continuous
-        // string. Any line break has to be written inside the pieces themselves.
-        mText[2] += "-お客様の自動車の整備・修理を行い、経験を積んでください。";
-        mText[2] += "-新しい車を修理するためのライセンスを購入してください。";
-        mText[2] += "-中古車オークションに参加してください。";
-        mText[2] += "-あなたの整備工場、設備、ツールをグレードアップしてください。";
-        mText[2] += "-お客様の注文の中からお好みの注文を選んでください。";
-        mText[2] += "-破損した車の部品を交換したり、修理を行ったりしてください。";
-        mText[2] += "- 特別なタスクを実行し、賞を受け取ってください。";
-        mText[2] += "ゲームには以下のものが含まれます。";
-        mText[2] += "-７台の自動車";
-        mText[2] += "-２つの整備工場と工場をグレードアップする２４の可能性";
-        mText[2] += "- 200種類以上のパーツ";
-        mText[2] += "-注文受付数は無制限";
-        mText[2] += "-特別タスク数無制限";
+        // += adds no separator, so each list item starts with its own line break.
+        mText[2] += "\n-お客様の自動車の整備・修理を行い、経験を積んでください。";
+        mText[2] += "\n-新しい車を修理するためのライセンスを購入してください。";
+        mText[2] += "\n-中古車オークションに参加してください。";
+        mText[2] += "\n-あなたの整備工場、設備、ツールをグレードアップしてください。";
+        mText[2] += "\n-お客様の注文の中からお好みの注文を選んでください。";
+        mText[2] += "\n-破損した車の部品を交換したり、修理を行ったりしてください。";
+        mText[2] += "\n- 特別なタスクを実行し、賞を受け取ってください。";
+        mText[2] += "\nゲームには以下のものが含まれます。";
+        mText[2] += "\n-７台の自動車";
+        mText[2] += "\n-２つの整備工場と工場をグレードアップする２４の可能性";
+        mText[2] += "\n- 200種類以上のパーツ";
+        mText[2] += "\n-注文受付数は無制限";
+        mText[2] += "\n-特別タスク数無制限";
         mText[3] = "自動車、機械工、シミュレータ、ガレージ、ギヤヘッド、破損部の修理、修理";
         mText[4] = "読み込み中。。。";
         mText[5] = "グラフィックの質";
@@ -51,7 +50,7 @@ public class LocalizationJapanese : Localization
         mText[15] = "あなたは、広告を見て、追加の贈り物を取得しますか";
         mText[16] = "おめでとうございます！";
         mText[17] = "おめでとうございます！タスクを実行しました！";
-        mText[18] = "おめでとうございます！ 新しいプレーヤーレベル：！％v";
+        mText[18] = "おめでとうございます！ 新しいプレーヤーレベル：！%v";
         mText[19] = "おめでとうございます！オークションに勝ちました！車を工場に移動させますか";
         mText[20] = "おめでとうございます！カップを獲得します！";
         mText[21] = "新しいレベルが利用できます";
@@ -96,13 +95,13 @@ public class LocalizationJapanese : Localization
         // holds its description. The "\n" splits each title onto two lines. The car order here
         // (Town Active, Grand Vision, City V3, Roadline TL, Stratos, Family Style, Sport Ranger,
         // Mega Offroad) is repeated at 134, 171 and 284.
-        mText[54] = "自動回転で開ける場合は％vコインが必要です。やりますか。";
+        mText[54] = "自動回転で開ける場合は%vコインが必要です。やりますか。";
         mText[55] = "隠れた修理部分を%vコインで明らかにしますか。";
         mText[56] = "迅速な部品の取り付けには$%vコインかかります。本当に行いますか。";
         mText[57] = "自動加硫修理は$%vかかります。行いますか。";
         mText[58] = "自動クリーニングは$%vコインかかります。行いますか。";
         mText[59] = "自動修復は、$%vかかります。行いますか。";
-        mText[60] = "自動回転で開ける場合は$％vコインが必要です。やりますか。";
+        mText[60] = "自動回転で開ける場合は$%vコインが必要です。やりますか。";
         mText[61] = "隠れた修理部分を$%vコインで明らかにしますか。";
         mText[62] = "本当にそれを購入しますか。";
         mText[63] = "間違っています！";

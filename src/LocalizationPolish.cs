@@ -20,21 +20,21 @@ public class LocalizationPolish : Localization
 		
 		// Each append adds its text directly to the end of slot 2, in the order written here. A
 		// break between two items must be part of the string itself.
-		mText [2] += "- Wykonuj naprawy i zdobywaj doświadczenie";
-		mText [2] += "- Kupuj licencje na naprawy nowych samochodów";
-		mText [2] += "- Weź udział w aukcjach używanych samochodów";
-		mText [2] += "- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
-		mText [2] += "- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
-		mText [2] += "- Wymieniaj lub naprawiaj uszkodzone części samochodów";
-		mText [2] += "- Wykonuj zadania specjalne i odbieraj nagrody";
+		mText [2] += "\n- Wykonuj naprawy i zdobywaj doświadczenie";
+		mText [2] += "\n- Kupuj licencje na naprawy nowych samochodów";
+		mText [2] += "\n- Weź udział w aukcjach używanych samochodów";
+		mText [2] += "\n- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
+		mText [2] += "\n- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
+		mText [2] += "\n- Wymieniaj lub naprawiaj uszkodzone części samochodów";
+		mText [2] += "\n- Wykonuj zadania specjalne i odbieraj nagrody";
 		
 		// This is the second list in the same store text, joined onto the end of the first.
-		mText [2] += "W grze znajdziesz:";
-		mText [2] += "- 7 podstawowych samochodów";
-		mText [2] += "- 2 różne warsztaty i 24 możliwości ich modernizacji";
-		mText [2] += "- Ponad 200 różnych części";
-		mText [2] += "- Nieograniczoną liczbę zleceń do wykonania";
-		mText [2] += "- Nieograniczoną liczbę zadań specjalnych";
+		mText [2] += "\nW grze znajdziesz:";
+		mText [2] += "\n- 7 podstawowych samochodów";
+		mText [2] += "\n- 2 różne warsztaty i 24 możliwości ich modernizacji";
+		mText [2] += "\n- Ponad 200 różnych części";
+		mText [2] += "\n- Nieograniczoną liczbę zleceń do wykonania";
+		mText [2] += "\n- Nieograniczoną liczbę zadań specjalnych";
 		
 		// The comma-separated search keywords stay in English in this table.
 		mText [3] = "car, mechanic, simulator, garage, gearhead, repair, fix";

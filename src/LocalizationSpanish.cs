@@ -25,21 +25,21 @@ public  class LocalizationSpanish : Localization {
         // order of these lines is the order of the final text, and reassigning with = at any point
         // would throw away the pieces before it.
         mText[2] = "Comprueba que apasionante es el trabajo del mecánico de coches.";
-        mText[2] += "- Repara los coches y adquiere la experiencia";
+        mText[2] += "\n- Repara los coches y adquiere la experiencia";
         // A "\n" inside an entry splits it onto separate lines when shown. In entries such as 17,
         // 20 and 54 it falls between the two exclamation marks.
-        mText[2] += "- Adquiere las licencias  para arreglar coches nuevos";
-        mText[2] += "- Participa en las subastas de coches de segunda mano";
-        mText[2] += "- Mejora tu taller, su equipamiento y herramienta";
-        mText[2] += "- Escoge entre la gran variedad de opciones, los encargos que te interesen";
-        mText[2] += "- Sustituye y repara las piezas dañadas del coche";
-        mText[2] += "- Realiza tareas especiales y recibe el premio";
-        mText[2] += "El juego incluye:";
-        mText[2] += "- 7 coches básicos";
-        mText[2] += "- 2 talleres diferentes con 24 posibilidades de modernización";
-        mText[2] += "- más de 200 piezas diferentes";
-        mText[2] += "- número incontable de pedidos por realizar";
-        mText[2] += "- número incontable de las tareas especiales";
+        mText[2] += "\n- Adquiere las licencias  para arreglar coches nuevos";
+        mText[2] += "\n- Participa en las subastas de coches de segunda mano";
+        mText[2] += "\n- Mejora tu taller, su equipamiento y herramienta";
+        mText[2] += "\n- Escoge entre la gran variedad de opciones, los encargos que te interesen";
+        mText[2] += "\n- Sustituye y repara las piezas dañadas del coche";
+        mText[2] += "\n- Realiza tareas especiales y recibe el premio";
+        mText[2] += "\nEl juego incluye:";
+        mText[2] += "\n- 7 coches básicos";
+        mText[2] += "\n- 2 talleres diferentes con 24 posibilidades de modernización";
+        mText[2] += "\n- más de 200 piezas diferentes";
+        mText[2] += "\n- número incontable de pedidos por realizar";
+        mText[2] += "\n- número incontable de las tareas especiales";
 
         // The keyword list is a single comma-separated string, so keywords must not contain
         // commas.

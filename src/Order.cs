@@ -373,6 +373,7 @@ public class Order
 		}
 
 		// Needs at least four units whose name contains "Kolo".
+		mDamaged++;
 		SetServiceRed(new OrderUnit(mRandUnits[3]), service);
 		mServices.Add(service);
 	}

@@ -190,6 +190,7 @@ public class PanelAuction : Panel
 			{
 				Hide ();
 				Interface.mPanelAuctions.Remove (mOrder);
+				mStopped = true;
 			}
 		}
 	}

@@ -48,8 +48,7 @@ public class PanelDetached : Panel {
 	}
 
 	public DetachedItem Get(Unit unit) {
-		// Matches by unit reference, while Remove matches by data name, so two units sharing a
-		// name can resolve to different items.
+		// Matches by unit reference, as Remove and Replace do.
 		return this.mItems.Find (i => i.mUnit == unit);
 	}
 
@@ -68,8 +67,7 @@ public class PanelDetached : Panel {
 	}
 
 	public void Remove(Unit unit) {
-		// Only the first item with a matching data name is removed.
-		DetachedItem item = this.mItems.Find (i => i.mUnit.mData.mName == unit.mData.mName);
+		DetachedItem item = this.mItems.Find (i => i.mUnit == unit);
 		if (item) {
 			mItems.Remove(item);
 			PoolManager.DestroyDetachedItem (item.gameObject);

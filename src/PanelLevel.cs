@@ -81,9 +81,9 @@ public class PanelLevel : Panel {
 		Audio.PlayOneTime(SoundType.Popup);
 		// Layout is forced first so the content width read next is current.
 		Canvas.ForceUpdateCanvases();
-		// Wider content than the panel is shifted by half the overflow, for example 1200 wide in
-		// an 870 viewport moves by 165.
-		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mRect.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0, 0);
+		// Wider content than the scroll area is shifted by half the overflow, for example 1200 wide
+		// in an 870 viewport moves by 165.
+		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mItemsScroll.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0, 0);
 	}
 	
 	private LevelItem	CreateItem() {

@@ -49,5 +49,6 @@ public class PanelParts : PanelMain
 		// Items are returned to the pool on Back, after the shop panel is selected.
 		foreach(ShopItem shopItem in mItems)
 			PoolManager.DestroyShopItem(shopItem.gameObject);
+		mItems.Clear();
     }
 }

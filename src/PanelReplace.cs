@@ -38,9 +38,8 @@ public class PanelReplace : Panel
 		}
 
 		Canvas.ForceUpdateCanvases();
-		// The offset is taken against the scroll area width, while the overflow test uses the
-		// panel width.
-		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mRect.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0.0f, 0.0f);
+		// Wider content than the scroll area is shifted by half the overflow.
+		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mItemsScroll.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0.0f, 0.0f);
 	}
 
 	public void Add(UnitData unit, UnitData premiumPart, DetachedItem selected)

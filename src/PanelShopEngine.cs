@@ -30,6 +30,10 @@ public class PanelShopEngine : PanelMain
         int indx = 0;
         GameObject item = (GameObject)Resources.Load("Prefabs/UI/ShopItemEngine");
 
+        // The grid of the last enable is removed first.
+        for (int old = mItems.childCount - 1; old >= 0; --old)
+            Destroy(mItems.GetChild(old).gameObject);
+
         for (int count = 0; count < 36; ++count)
         {
             GameObject newItem = (GameObject)GameObject.Instantiate(item, Vector3.zero, Quaternion.identity);

@@ -24,6 +24,10 @@ public class PanelShopWheels : PanelMain
 	{
 		GameObject itemPrefab = Resources.Load("Prefabs/UI/ShopItemWheels") as GameObject;
 
+		// The grid of the last enable is removed first.
+		for(int old = mItems.childCount - 1; old >= 0; --old)
+			Destroy(mItems.GetChild(old).gameObject);
+
 		// Items go in columns of three, 210 apart, starting at x 50 and y -80 with 130 between
 		// rows; 36 items make 12 columns.
 		int x = -160;
@@ -31,8 +35,6 @@ public class PanelShopWheels : PanelMain
 		int width = 90;
 		for(int i = 0; i < 36; i++)
 		{
-			// Each call adds 36 more items and never removes the old ones, so every enable adds to
-			// the content.
 			GameObject go = Instantiate(itemPrefab, Vector3.zero, Quaternion.identity) as GameObject;
 			RectTransform panel = go.GetComponent<RectTransform>();
 			

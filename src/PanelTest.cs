@@ -13,6 +13,9 @@ public class PanelTest : Panel
 	{
 		base.Awake();
 
+		mButtonTestCar = transform.Find("ButtonTestCar").gameObject;
+		mButtonTestComplete = transform.Find("ButtonTestComplete").gameObject;
+
 		// Outside the editor the test car and complete buttons are hidden.
 		if(!Helper.IsEditor())
 		{

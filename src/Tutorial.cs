@@ -820,7 +820,7 @@ public class Tutorial : MonoBehaviour {
 
 	public static void PanelService (bool btnCoins, bool wheel) {
 		Interface.mPanelService.transform.Find ("Coins").GetComponent<Button> ().interactable = btnCoins;
-		Interface.mPanelService.transform.Find ("Services/Wheel").GetComponent<Button> ().interactable = btnCoins;
+		Interface.mPanelService.transform.Find ("Services/Wheel").GetComponent<Button> ().interactable = wheel;
 	}
 
 	public static void PanelEnd (bool buttonOk) {

@@ -46,7 +46,7 @@ public class TutorialAirConditioning : MonoBehaviour
 			}			
 			// mNext only ever holds the expected event, so a match means the current step is done;
 			// advancing clears it before SetData picks the next event.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

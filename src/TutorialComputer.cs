@@ -44,7 +44,7 @@ public class TutorialComputer : MonoBehaviour
 				}
 			}			
 			// A match means the awaited event fired; clearing mNext first stops a double advance.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

@@ -44,7 +44,7 @@ public class TutorialFanBelt : MonoBehaviour
 			}			
 			// Advances one step per frame at most; mNext is reset so the same event is not used
 			// twice.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

@@ -44,7 +44,7 @@ public class TutorialRepair : MonoBehaviour
 				}
 			}			
 			// The awaited event fired; clear it, move on and set up the next step.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

@@ -43,7 +43,7 @@ public class TutorialToolbox : MonoBehaviour
 				}
 			}			
 			// Only the awaited event reaches mNext, so equality means the step is done.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

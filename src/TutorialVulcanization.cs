@@ -43,7 +43,7 @@ public class TutorialVulcanization : MonoBehaviour
 				}
 			}			
 			// Advance on the awaited event and reset mNext so it counts once.
-			if(mNext == mContinue)
+			else if(mNext == mContinue)
 			{
 				if(mContinue == "InputDown")
 					Audio.PlayOneTime(SoundType.Tap);

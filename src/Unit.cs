@@ -412,9 +412,8 @@ public class Unit : MonoBehaviour {
 
 			if(unit.mOrderUnit != null && unit.mOrderUnit.mStatusType == UnitStatus.Miss) {
 				// A missing child does not block directly; what counts is whether parts hang
-				// attached beneath it. This assignment overrides any block set earlier in the
-				// loop.
-				this.mCanBeDetached = !(this.ChildrenNeedDetach(unit));
+				// attached beneath it. A block set earlier in the loop stays.
+				this.mCanBeDetached = this.mCanBeDetached && !(this.ChildrenNeedDetach(unit));
 			}
 		}
 	}
@@ -423,11 +422,10 @@ public class Unit : MonoBehaviour {
 	private bool ChildrenNeedDetach(Unit u) {
 		bool state = false;
 
-		// Only the last child checked decides the result, and missing children are searched
-		// further down.
+		// Any attached child decides the result, and missing children are searched further down.
 		foreach(Unit unit in u.mChilds) {
 			if(unit.mOrderUnit != null && unit.mOrderUnit.mStatusType == UnitStatus.Miss) {
-				state = u.ChildrenNeedDetach(unit);
+				state = state || u.ChildrenNeedDetach(unit);
 			} else if(unit.mAttached) {
 				state = true;
 			}

@@ -69,13 +69,13 @@ public class UnitObject
 		}
 		
 		/// <summary>
-		/// Shader goes back first, then the saved material and colour, undoing any highlight
+		/// The saved material goes back first, then its shader and colour, undoing any highlight
 		/// material.
 		/// </summary>
 		public void SetBase()
 		{
-			mRenderer.material.shader = mShaderBase;
 			mRenderer.material = mMaterial;
+			mRenderer.material.shader = mShaderBase;
 			mRenderer.material.color = mBaseColor;
 		}
 		

@@ -139,10 +139,13 @@ public class ServiceTests
 		Assert.Equal(UnitStatus.Green, caliper.mOrderUnit.mStatusType);
 		Assert.Equal(repaired + 1, Achievement.mRepaired.mCount);
 
-		// Attached back, the caliper before the wheel it holds.
+		// Attached back, the caliper before the wheel it holds. The repaired caliper has its own
+		// look back, no longer the worn one.
 		Detached(caliper);
 		Interface.mPanelDetached.OnAttach();
 		Host.Run(1);
+		Assert.NotEmpty(caliper.mObjects);
+		Assert.All(caliper.mObjects, o => Assert.NotSame(Shader.Find("Legacy Shaders/Diffuse"), o.mRenderer.material.shader));
 		Detached(wheel);
 		Interface.mPanelDetached.OnAttach();
 		Host.Run(1);
@@ -346,6 +349,40 @@ public class ServiceTests
 		Assert.True(Interface.mPanelEndOrder.gameObject.activeSelf);
 	}
 
+	/// <summary>Car_1's unit missing, as an order asks for it.</summary>
+	private static OrderUnit Missing(string name)
+	{
+		OrderUnit unit = Worn(name);
+		unit.mStatus = Order.mMissing;
+		unit.mStatusType = unit.mStatusBaseType = UnitStatus.Miss;
+		return unit;
+	}
+
+	/// <summary>
+	/// The muffler B holds the mufflers A1 and A2, and pipe A holds muffler B: a part comes off only
+	/// when nothing hangs attached on it, nor below a missing part that it holds.
+	/// </summary>
+	[Fact]
+	public void PartHoldingAnAttachedPartEvenBelowAMissingOneCantBeDetached()
+	{
+		Order order = WheelAndCaliper();
+		order.mUnits.Add(Missing("C1_P_TlumikA2"));
+		Accept(order);
+		Unit muffler = Player.mCar.GetUnitByName("C1_P_TlumikB");
+		Player.mCar.SelectUnit(muffler);
+		Assert.False(muffler.mCanBeDetached);
+		Player.mWorkshop.RemoveCar();
+
+		order = WheelAndCaliper();
+		order.mUnits.Add(Missing("C1_P_TlumikB"));
+		order.mUnits.Add(Missing("C1_P_TlumikA2"));
+		Accept(order);
+		Assert.True(Player.mCar.GetUnitByName("C1_P_TlumikA1").mAttached);
+		Unit pipe = Player.mCar.GetUnitByName("C1_P_RuraA");
+		Player.mCar.SelectUnit(pipe);
+		Assert.False(pipe.mCanBeDetached);
+	}
+
 	/// <summary>Car_1's unit, worn yellow, as an order asks for it.</summary>
 	private static OrderUnit Worn(string name)
 	{
@@ -371,6 +408,9 @@ public class ServiceTests
 		Host.Run(1);
 		Detached(Player.mCar.GetUnitByName(name));
 		Interface.mPanelDetached.OnRepair();
+		// The tutorial's first screen comes a moment after the game opens.
+		Host.Frame();
+		Assert.False(Interface.mPanelTutorial.mAnimator.GetBool("state"));
 		Host.Run(0.2f);
 		GameFixture.Tap();
 		GameFixture.Tap();
@@ -401,6 +441,10 @@ public class ServiceTests
 			Vector2 from = Camera.main.WorldToScreenPoint(can.transform.position), to = Camera.main.WorldToScreenPoint(dirt.position);
 			Drag(can, 45, i => i == 0 ? from : to);
 		}
+		// A press on a bacterium takes nothing up: it stays where it is while the pointer moves.
+		Transform first = game.Find("dirts").GetChild(0);
+		Vector3 place = first.position;
+		Drag(first.GetComponent<Collider>(), 10, i => { Assert.Equal(place, first.position); return new Vector2(600 + i * 10, 300); });
 		foreach (Transform dirt in game.Find("dirts"))
 		{
 			bool red = dirt.name == "DirtRed";
@@ -419,10 +463,17 @@ public class ServiceTests
 		int repaired = Achievement.mComputerRepaired.mCount;
 		OrderUnit unit = RepairFirstTime("C1_W_Komputer");
 
+		// A press on a diode takes no slider, and moves nothing.
+		Transform diode = Player.mComputer.transform.Find("Miernik1/Lampka1");
+		Vector3 place = diode.localPosition;
+		Drag(diode.GetComponent<Collider>(), 10, i => new Vector2(640, 100 + i * 20));
+		Assert.Equal(place, diode.localPosition);
+
 		// Each slider dragged after the top of its light, two seconds at a time, until the gauge
 		// holds, after a hundred frames in its box, or for ten seconds at most; the game lifts the
-		// slider 0.015 above the pointer.
-		for (int i = 1; i <= 3 && Player.mMiniGame; i++)
+		// slider 0.015 above the pointer. The first gauge is the last to hold, so the game closes
+		// before the frame has done the others.
+		for (int i = 3; i >= 1 && Player.mMiniGame; i--)
 		{
 			Transform gauge = Player.mComputer.transform.Find("Miernik" + i);
 			Renderer light = gauge.Find("Swiatlo" + i).GetComponent<Renderer>();
@@ -431,6 +482,31 @@ public class ServiceTests
 		}
 		Repaired(unit, Achievement.mComputerRepaired, repaired);
 		Assert.True(Player.mTutorialComputer);
+		for (int i = 1; i <= 3; i++)
+		{
+			Assert.True(Player.mComputer.transform.Find("Miernik" + i + "/Suwak" + i).GetComponent<Collider>().enabled);
+		}
+	}
+
+	[Fact]
+	public void FanBeltIsFixedByDraggingEachRollerOntoItsAxle()
+	{
+		Player.mTutorialFanBelt = false;
+		int repaired = Achievement.mRollsRepaired.mCount;
+		OrderUnit unit = RepairFirstTime("C1_S_Pasek");
+		Transform rolls = Player.mFanBelt.transform.Find("RolkiCar_1/RolkiCar_1");
+		Collider axle = rolls.Find("Os/Os1").GetComponent<Collider>();
+		Vector2 at = Camera.main.WorldToScreenPoint(axle.transform.position);
+
+		// A press on the axle takes nothing up.
+		Drag(axle, 10, i => at + new Vector2(i * 10, 0));
+		Assert.True(axle.enabled);
+
+		Collider roller = rolls.Find("Rolki/Rolka1").GetComponent<Collider>();
+		Vector2 from = Camera.main.WorldToScreenPoint(roller.transform.position);
+		Drag(roller, 10, i => i == 0 ? from : at);
+		Repaired(unit, Achievement.mRollsRepaired, repaired);
+		Assert.True(Player.mTutorialFanBelt);
 	}
 
 	[Fact]

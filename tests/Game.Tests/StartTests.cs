@@ -134,6 +134,8 @@ public class StartTests
 		Data.AddGroup("Shop");
 		Data.AddData("Item", "Wheel", 3, 7);
 		Data.AddData("Flags", true, false);
+		// An empty value keeps its place.
+		Data.AddData("Parts", new System.Collections.Generic.List<string> { "Door", "", "Wheel" });
 		Data.Save("Test.dat");
 
 		Assert.True(Data.Load("Test.dat"));
@@ -144,6 +146,7 @@ public class StartTests
 		DataItem flags = group.mItems.Find(i => i.GetName() == "Flags");
 		Assert.True(flags.GetBool(0));
 		Assert.False(flags.GetBool(1));
+		Assert.Equal("Wheel", group.mItems.Find(i => i.GetName() == "Parts").GetString(2));
 		Assert.DoesNotContain("Wheel", File.ReadAllText(Path.Combine(Data.mPathLoad, "Test.dat")));
 
 		Assert.False(Data.Load("Missing.dat"));
@@ -158,6 +161,11 @@ public class StartTests
 			Environment.SetEnvironmentVariable("LANG", "de_DE.UTF-8");
 			Localization.Init();
 			Assert.Equal("Wird geladen...", Localization.Get(TranslateState.Loading));
+
+			// The level-up popup's title takes the new level.
+			Environment.SetEnvironmentVariable("LANG", "ja_JP.UTF-8");
+			Localization.Init();
+			Assert.EndsWith("7", Localization.Get(TranslateState.CongratulationsPlayer, 7));
 
 			// Portuguese has no table.
 			Environment.SetEnvironmentVariable("LANG", "pt_BR.UTF-8");
