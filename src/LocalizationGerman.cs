@@ -390,7 +390,7 @@ public class LocalizationGerman : Localization
 
 		Localization.mText[0+171] = "Experte Town Active";
 
-		Localization.mText[0+172] = "Für die Ausführung von 500 Service des Autos Town Active.";
+		Localization.mText[0+172] = "Für die Ausführung von 100 Services des Autos Town Active.";
 
 		Localization.mText[0+173] = "100 Services des Autos Town Active wurden ausgeführt.";
 

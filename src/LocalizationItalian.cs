@@ -455,10 +455,10 @@ public class LocalizationItalian : Localization
 		// Roadline TL Cars Fixed
 		mText [137] = "Quantità dei service alla macchina Roadline TL compiuti";
 		
-		// Family Style Cars Fixed
-		mText [138] = "Quantità dei service alla macchina Family Style compiuti";
-		
 		// Stratos Cars Fixed
+		mText [138] = "Quantità dei service alla macchina Stratos compiuti";
+		
+		// Family Style Cars Fixed
 		mText [139] = "Quantità dei service alla macchina Family Style compiuti";
 		
 		// Sport Ranger Cars Fixed
