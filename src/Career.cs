@@ -135,7 +135,7 @@ public class Career {
 
 		// Assumes at least two buildings exist; fewer throws ArgumentOutOfRangeException.
 		if (mBuildings [1].mBought) {
-			bonus += 28;
+			bonus += Building.mRank;
 		}
 
 		return bonus;
@@ -149,7 +149,7 @@ public class Career {
 		for(int i = 1; i < elements.Count; i++){
 
 			if(elements[i].mBought){
-				bonus+= 3;
+				bonus+= Building.mElementRank;
 			}
 
 		}

@@ -210,9 +210,9 @@ public class ToolScrew : MonoBehaviour
         mWrenchSocket.gameObject.SetActive(false);
         mWrenchSocketSet.gameObject.SetActive(false);
 
-        // The enum order is relied on here: values below 6 are treated as flat wrenches, the rest
+        // The enum order is relied on here: values below Normal_Max are treated as flat wrenches, the rest
         // as socket wrenches.
-        if ((int)mUnit.mData.mWrench < 6)
+        if (mUnit.mData.mWrench < WrenchState.Normal_Max)
         {
             // Each wrench has three children, one per toolbox set; only the child at index
             // mToolboxSet minus one is shown, so set 1 shows child 0.

@@ -752,12 +752,12 @@ public class Unit : MonoBehaviour {
 		// Builds a temporary instance of the part prefab only to copy its mesh and material; it is
 		// destroyed at the end.
 		GameObject origin = (GameObject)Resources.Load("Parts/" + Player.mCar.mOrder.mCar + "/" + data.mPart);
-		GameObject copy = (GameObject)Instantiate(origin);
+		GameObject copy = Instantiate(origin);
 
 		this.GetComponent<MeshFilter>().mesh = copy.GetComponent<MeshFilter>().mesh;
 
 		foreach(UnitObject o in mObjects) {
-			o.mMaterial = ((MeshRenderer)copy.GetComponent<MeshRenderer>()).material;
+			o.mMaterial = copy.GetComponent<MeshRenderer>().material;
 		}
 
 		this.name = data.mName;
