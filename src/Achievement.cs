@@ -64,11 +64,11 @@ public class Achievement
 
         // Every Set call also refreshes the highscore entry, so mHighscore must already be
         // assigned by Load before any progress is recorded.
-        int d = Player.GetHighscore();
-        if (d > mHighscore.mCount)
+        int highscore = Player.GetHighscore();
+        if (highscore > mHighscore.mCount)
         {
-            mHighscore.mCount = d;
-            UnityNative.SubmitScore(d);
+            mHighscore.mCount = highscore;
+            UnityNative.SubmitScore(highscore);
         }
 
         // Runs last so the done check sees the updated count.

@@ -177,9 +177,9 @@ public class Car : MonoBehaviour {
 			Vector2 lTouchOnePrevPos  = lTouchOne.position  - GameInput.FixedTouchDelta(lTouchOne);
 
 			float lPrevTouchDelta = ( lTouchZeroPrevPos - lTouchOnePrevPos ).magnitude;
-			float mTouchDelta	  = ( lTouchZero.position - lTouchOne.position ).magnitude;
+			float lTouchDelta	  = ( lTouchZero.position - lTouchOne.position ).magnitude;
 			// Dividing by screen height makes pinch zoom independent of screen resolution.
-			float lDeltaMagnitudeDiff = ( lPrevTouchDelta - mTouchDelta ) / Screen.height; // Record the difference in distance in a variable
+			float lDeltaMagnitudeDiff = ( lPrevTouchDelta - lTouchDelta ) / Screen.height; // Record the difference in distance in a variable
 
 			// Spreading the fingers gives a negative difference and reduces the zoom, which brings
 			// the camera closer.
@@ -258,10 +258,10 @@ public class Car : MonoBehaviour {
 		mCamera.position = Vector3.Lerp(mCamera.position, mCameraTargetPos, lDeltaTime * mPivotLerpSpeed);
 
 		// Zoom
-		Ray mCameraRay = new Ray(mPivot.position, mCamera.position - mPivot.position);
+		Ray lCameraRay = new Ray(mPivot.position, mCamera.position - mPivot.position);
 		// Zoom is the camera's distance from the pivot along the pivot-to-camera ray, so a zoom of
 		// 1.2 places the camera 1.2 units from the pivot whatever the interpolation produced.
-		mCamera.position = mCameraRay.GetPoint(mZoom);
+		mCamera.position = lCameraRay.GetPoint(mZoom);
 
 		// Both LookAt calls follow the move so the pivot's up and right axes used by the drag
 		// rotation always point relative to the camera.

@@ -47,11 +47,11 @@ public class CarData
 
   void LogPrices()
     {
-    int logged = 0;
+    int total = 0;
   
     foreach (UnitData ud in mUnits)
       {
-      logged += ud.mPrice;
+      total += ud.mPrice;
       }
     }
 

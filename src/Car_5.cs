@@ -1,6 +1,6 @@
 using UnityEngine;
 /// <summary>
-/// The second car follows the same row layout as Car_4. It adds branded alternatives for the pads,
+/// This car follows the same row layout as Car_4. It adds branded alternatives for the pads,
 /// discs, fuel pump and air-flow meter.
 /// </summary>
 public class Car_5 : CarData

@@ -182,9 +182,9 @@ public class ComputerGame : MonoBehaviour
 				Vector3 mousePos = GameInput.GetDragPosition (mSelectedSlider);
 
 				// The 0.015 offset shifts the drag point before clamping to the slider's travel.
-				float z = Mathf.Clamp (mousePos.y + 0.015f, minSlider, maxSlider);
+				float sliderY = Mathf.Clamp (mousePos.y + 0.015f, minSlider, maxSlider);
 
-                mSelectedSlider.localPosition = new Vector3(mSelectedSlider.localPosition.x, z, mSelectedSlider.localPosition.z);
+                mSelectedSlider.localPosition = new Vector3(mSelectedSlider.localPosition.x, sliderY, mSelectedSlider.localPosition.z);
             }
 
 		} else if(GameInput.GetUp()) {
@@ -247,9 +247,7 @@ public class ComputerGame : MonoBehaviour
 		else
 			mParameters [parameter].localScale = new Vector3 (1, UnityEngine.Random.Range(mNextHeight [parameter] - 0.03f,mNextHeight [parameter] + 0.03f), 1);
 
-		bool overlaps = CheckParameter (parameter);
-
-		mOverlaps [parameter] = overlaps;
+		mOverlaps [parameter] = CheckParameter (parameter);
 
 
 

@@ -193,10 +193,10 @@ public class FanBeltGame : MonoBehaviour
 			// match it snaps to the axle position.
 			if (bounds.Contains(mSelectedRoll.GetComponent<Collider>().bounds.center)) {
 
-				char n = mSelectedRoll.name[mSelectedRoll.name.Length - 1];
-				char l = i.name[i.name.Length - 1];
+				char rollKey = mSelectedRoll.name[mSelectedRoll.name.Length - 1];
+				char axleKey = i.name[i.name.Length - 1];
 
-				if (n == l) { 
+				if (rollKey == axleKey) { 
 					mSelectedRoll.position = i.transform.position; 
 					return true; 
 				}

@@ -81,9 +81,9 @@ public class Toolbox : MonoBehaviour
     /// Tool colliders start disabled so closed drawers cannot be clicked through; the Kolizja child
     /// is kept as the drawer's own click target.
     /// </summary>
-    void SetDrawer(Transform obj, int index)
+    void SetDrawer(Transform drawer, int index)
     {
-        foreach (Transform child in obj.transform)
+        foreach (Transform child in drawer.transform)
         {
             if (child.name == "Kolizja")
             {

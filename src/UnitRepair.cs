@@ -66,30 +66,30 @@ public class UnitRepair : MonoBehaviour
             mParts = transform.Find("Parts").transform;
         }
 
-        GameObject[] mParts2 = Resources.LoadAll<GameObject>("Parts/" + car.ToString());
+        GameObject[] prefabs = Resources.LoadAll<GameObject>("Parts/" + car.ToString());
 
-        foreach (GameObject part2 in mParts2)
+        foreach (GameObject prefab in prefabs)
         {
             // A part already under Parts is not instantiated again, so SetGroups can be called
             // more than once without duplicating children.
-            if (mParts.Find(part2.name))
+            if (mParts.Find(prefab.name))
             {
                 continue;
             }
 
             // Parts with these name markers are skipped here and never preloaded under Parts; Set
             // sends the wheel, belt and roller names to their own mini-games.
-            if (part2.name.Contains("_C_") || part2.name.Contains("_N_") ||
-                 part2.name.Contains("_W_") || part2.name.Contains("_D_") ||
-                 part2.name.Contains("Szyba") || part2.name.Contains("Pasek") ||
-                 part2.name.Contains("Rolki") || part2.name.Contains("Kolo"))
+            if (prefab.name.Contains("_C_") || prefab.name.Contains("_N_") ||
+                 prefab.name.Contains("_W_") || prefab.name.Contains("_D_") ||
+                 prefab.name.Contains("Szyba") || prefab.name.Contains("Pasek") ||
+                 prefab.name.Contains("Rolki") || prefab.name.Contains("Kolo"))
             {
                 continue;
             }
 
-            GameObject create = Instantiate(part2);
+            GameObject create = Instantiate(prefab);
             create.transform.SetParent(mParts);
-            create.name = part2.name;
+            create.name = prefab.name;
             create.transform.localPosition = Vector3.zero;
 
             foreach (Transform child in create.transform)
