@@ -38,11 +38,11 @@ public class Localization
 
     private static void Prepare(SystemLanguage language)
     {
-        // The size 427 is repeated in the test loops and must cover every TranslateState value.
+        // The size, as in the test loops, is TranslateState.Count and covers every key.
         // Defaults are written before the language table loads, so any slot not assigned
         // afterwards reads "???". Slot 0 is deliberately empty.
-        mText = new string[427];
-        for (int i = 0; i < 427; i++)
+        mText = new string[(int)TranslateState.Count];
+        for (int i = 0; i < (int)TranslateState.Count; i++)
         {
             mText[i] = "???";
         }
@@ -81,7 +81,7 @@ public class Localization
         Test(SystemLanguage.Chinese);
 
         Prepare(SystemLanguage.Polish);
-        string[] pl = new string[427];
+        string[] pl = new string[(int)TranslateState.Count];
         mText.CopyTo(pl, 0);
 
         TestEndLine(SystemLanguage.English, pl);
@@ -97,7 +97,7 @@ public class Localization
     private static void Test(SystemLanguage language)
     {
         Prepare(language);
-        for (int i = 0; i < 427; i++)
+        for (int i = 0; i < (int)TranslateState.Count; i++)
         {
             // Index 0 is skipped for empties because it is meant to be empty.
             if (mText[i] == "???" || (mText[i] == string.Empty && i != 0))
@@ -110,7 +110,7 @@ public class Localization
     private static void TestEndLine(SystemLanguage language, string[] baseText)
     {
         Prepare(language);
-        for (int i = 0; i < 427; i++)
+        for (int i = 0; i < (int)TranslateState.Count; i++)
         {
             // Wherever this entry is non-empty, the baseText entry must be non-empty too, or
             // reading its last character throws.
