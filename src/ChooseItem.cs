@@ -93,8 +93,7 @@ public class ChooseItem : MonoBehaviour
     {
         if (mOld)
         {
-			Color colol = selected ? mYellowSelected : mYellowDark;
-			mImage.color = mImage.color = colol;
+			mImage.color = selected ? mYellowSelected : mYellowDark;
         }
         else
         {			

@@ -198,8 +198,7 @@ public class Content : MonoBehaviour
     /// </summary>
     public static Material GetCarMaterial(CarState state, string name, string type)
     {
-        Material result = Resources.Load("Parts/" + state.ToString() + "/Materials/" + name + type) as Material;
-        return result;
+        return Resources.Load("Parts/" + state.ToString() + "/Materials/" + name + type) as Material;
     }
     public static Material GetCarWindowMaterial(CarState state, bool destroyed)
     {
@@ -277,17 +276,17 @@ public class Content : MonoBehaviour
     /// </summary>
     public static AudioClip GetAudio(SoundType type)
     {
-        string a = type.ToString();
+        string clipName = type.ToString();
         AudioClip[] array = Content.mSounds;
         for (int i = 0; i < array.Length; i++)
         {
             AudioClip audioClip = array[i];
-            if (audioClip.name == a)
+            if (audioClip.name == clipName)
             {
                 return audioClip;
             }
         }
-        Debug.Log("Not found sound: " + a);
+        Debug.Log("Not found sound: " + clipName);
         return null;
     }
 }

@@ -138,8 +138,8 @@ public class FacebookNative : MonoBehaviourSingleton<FacebookNative>
 		// pending state until AuthCallback runs.
 		SetConnection(FacebookConnectionState.Connecting);
 		
-		List<string> scores = new List<string>(){"public_profile","email","user_friends"};
-		FB.LogInWithReadPermissions(scores, AuthCallback);
+		List<string> permissions = new List<string>(){"public_profile","email","user_friends"};
+		FB.LogInWithReadPermissions(permissions, AuthCallback);
 	}
 
 	void AuthCallback(ILoginResult result)
@@ -232,8 +232,8 @@ public class FacebookNative : MonoBehaviourSingleton<FacebookNative>
 				datas = (List<object>)((Dictionary<string, object>)obj)["data"];
 			}
 
-			foreach(object pop in datas) {
-				dict = (Dictionary<string, object>)pop;
+			foreach(object friendObj in datas) {
+				dict = (Dictionary<string, object>)friendObj;
 
 				FacebookProfile profile = new FacebookProfile();
 

@@ -32,10 +32,8 @@ public class Loading : MonoBehaviour
 	
 		// Async progress stops at 0.9 until the scene activates, so it is scaled to read 100%
 		// there. For example 0.45 → 50%. The clamp keeps 1.0, which would give 111%, at 100.
-		float val = mAsync.progress * 100;
-		float val2 = val / 0.90f;
-		int val3 = Mathf.CeilToInt(val2);
-		val3 = Mathf.Clamp(val3, 0, 100);
-		ValueText.text = val3 + "%";
+		int percent = Mathf.CeilToInt(mAsync.progress * 100 / 0.90f);
+		percent = Mathf.Clamp(percent, 0, 100);
+		ValueText.text = percent + "%";
 	}
 }

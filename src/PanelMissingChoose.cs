@@ -36,9 +36,9 @@ public class PanelMissingChoose : Panel
 	{
 		// The unit is looked up again by name in the current order's car data, so the choices
 		// always come from the car being repaired.
-		UnitData unit2 = Player.mCar.mOrder.mCarData.GetUnit(unit.mName);
-		mItemGreen.Set(unit2, false);
-		mItemYellow.Set(unit2, true);
+		UnitData carUnit = Player.mCar.mOrder.mCarData.GetUnit(unit.mName);
+		mItemGreen.Set(carUnit, false);
+		mItemYellow.Set(carUnit, true);
 
 		// Cash stays disabled until an item is selected; Show selects green right away.
 		SetCashButton(null);

@@ -254,27 +254,27 @@ public class PanelService : PanelMain
     }
 
     /// <summary>
-    /// Counts units not yet detected, despite the method name.
+    /// Counts units not yet detected.
     /// </summary>
-    int GetDetected()
+    int GetUndetected()
     {
-        int detected = 0;
+        int undetected = 0;
 
         foreach (OrderUnit unit in mOrder.mUnits)
         {
             if (!unit.mDetected)
             {
-                ++detected;
+                ++undetected;
             }
         }
 
-        return detected;
+        return undetected;
     }
 
     void SetCoinsCost()
     {
         // Paying for the reveal is possible only while at least one unit is undetected.
-        mCoins.interactable = GetDetected() > 0 ? true : false;
+        mCoins.interactable = GetUndetected() > 0 ? true : false;
         mCoinsIcon.color = new Color(1, 1, 1, mCoins.interactable ? 1.0f : 0.25f);
     }
 
@@ -284,7 +284,7 @@ public class PanelService : PanelMain
     /// </summary>
     UnitState GetFirstGroup()
     {
-        for (int i = 0; i < 6; ++i)
+        for (int i = 0; i < (int)UnitState.Count; ++i)
         {
             if (mOrder.mServices.Find(s => (int)s.mType == i) != null)
             {

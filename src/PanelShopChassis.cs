@@ -24,9 +24,9 @@ public class PanelShopChassis : PanelMain
 
     public void Set()
     {
-        int last = -160;
-        int x = -80;
-        int y = 90;
+        int x = -160;
+        int y = -80;
+        int width = 90;
         int indx = 0;
         GameObject item = (GameObject)Resources.Load("Prefabs/UI/ShopItemChassis");
 
@@ -41,7 +41,7 @@ public class PanelShopChassis : PanelMain
             newButtonGrid.SetParent(mItems.transform);
             newButtonGrid.localScale = Vector3.one;
             mItems.sizeDelta = Vector2.zero;
-            mItems.sizeDelta = new Vector2(y, mItems.sizeDelta.y);
+            mItems.sizeDelta = new Vector2(width, mItems.sizeDelta.y);
 
             // Each column holds three items: a new column starts every third item, 210 to the
             // right of the last, with rows at y = -80, -210, -340.
@@ -49,18 +49,18 @@ public class PanelShopChassis : PanelMain
 
             if (indx == 0)
             {
-                last += 210;
-                x = -80;
-                newButtonGrid.anchoredPosition = new Vector3(last, x, 0);
+                x += 210;
+                y = -80;
+                newButtonGrid.anchoredPosition = new Vector3(x, y, 0);
 
                 // The width used for the holder grows by 210 per column; 36 items make 12 columns,
                 // starting at 90 and ending at 2610.
-                y += 210;
+                width += 210;
             }
             else
             {
-                x += -130;
-                newButtonGrid.anchoredPosition = new Vector3(last, x, 0);
+                y += -130;
+                newButtonGrid.anchoredPosition = new Vector3(x, y, 0);
             }
         }
     }
