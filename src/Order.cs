@@ -102,18 +102,18 @@ public class Order
 		{
 			Player.mNewAuctions = true;
 			
-			int val = 0;
+			int missingPrice = 0;
 			foreach (OrderUnit unit in mUnits)
 			{
 				if (unit.mStatus == mMissing)
 				{
-					val += unit.mData.mPrice;
+					missingPrice += unit.mData.mPrice;
 				}
 			}
 			
 			// Auction price is the car value minus the value of missing parts, scaled by 0.8–1.1
 			// and rounded to tens. For example (10000 − 2000) × 0.9 = 7200.
-			mPrice = Helper.RoundMultipleIntNoZero((int)((mCarData.mPrice - val) * Random.Range(0.8f, 1.1f)), 10);
+			mPrice = Helper.RoundMultipleIntNoZero((int)((mCarData.mPrice - missingPrice) * Random.Range(0.8f, 1.1f)), 10);
 		}
 
 		SetAvailableTime();
@@ -161,16 +161,16 @@ public class Order
 		}
 		else
 		{
-			int val = 0;
+			int missingPrice = 0;
 			foreach (OrderUnit unit in mUnits)
 			{
 				if (unit.mStatus == mMissing)
 				{
-					val += unit.mData.mPrice;
+					missingPrice += unit.mData.mPrice;
 				}
 			}
 
-			mPrice = Helper.RoundMultipleIntNoZero((int)((mCarData.mPrice - val) * Random.Range(0.8f, 1.1f)), 10);
+			mPrice = Helper.RoundMultipleIntNoZero((int)((mCarData.mPrice - missingPrice) * Random.Range(0.8f, 1.1f)), 10);
 		}
 
 		SetAvailableTime();
@@ -220,17 +220,17 @@ public class Order
 	{
 		if (Player.mCar != null && Player.mCar.mOrder == this)
 		{
-			int val = 0;
+			int damaged = 0;
 			
 			foreach (OrderUnit unit in mUnits)
 			{
 				if (unit.mStatusType != UnitStatus.Green)
 				{
-					val++;
+					damaged++;
 				}
 			}
 			
-			return Helper.ToPercent(mCarData.mUnits.Count - val, mCarData.mUnits.Count) + "%";
+			return Helper.ToPercent(mCarData.mUnits.Count - damaged, mCarData.mUnits.Count) + "%";
 		}
 		else
 		{
@@ -599,14 +599,14 @@ public class Order
 		else
 		{
 			int index = 0;
-			int val = mRandCars[0];
+			int fewest = mRandCars[0];
 			
 			for (int i = 1; i < 7; i++)
 			{
-				if (mRandCars[i] != -1 && mRandCars[i] < val)
+				if (mRandCars[i] != -1 && mRandCars[i] < fewest)
 				{
 					index = i;
-					val = mRandCars[i];
+					fewest = mRandCars[i];
 				}
 			}
 			
@@ -692,9 +692,9 @@ public class Order
     private static int GetClient()
 	{
 		SetClients();
-		int val = mRandClients[Random.Range(0, mRandClients.Count)];
-		mRandClients.Remove(val);
-		return val;
+		int client = mRandClients[Random.Range(0, mRandClients.Count)];
+		mRandClients.Remove(client);
+		return client;
 	}
 
     // Set clients, don't repeat
