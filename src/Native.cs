@@ -47,7 +47,7 @@ public class Native
 
         if (Player.mFacebook)
         {
-            MonoBehaviourSingleton<FacebookNative>.Instance.Connect();
+            FacebookNative.Instance.Connect();
         }
     }
 
@@ -177,7 +177,7 @@ public class Native
             UnityNative.FinishPurchase(product);
         }
 
-        MonoBehaviourSingleton<FlurryLogic>.Instance.LogInAppPurchase(tmpPayment.mId, tmpPayment.mType.ToString(), tmpPayment.mCount.ToString(), tmpPayment.mPrice);
+        FlurryLogic.Instance.LogInAppPurchase(tmpPayment.mId, tmpPayment.mType.ToString(), tmpPayment.mCount.ToString(), tmpPayment.mPrice);
 
         Player.Save();
     }
@@ -246,7 +246,7 @@ public class Native
 
         if (ChartboostNative.ShowRewardedVideo())
         {
-            MonoBehaviourSingleton<FlurryLogic>.Instance.LogShowAd("Chartboost Reward Video");
+            FlurryLogic.Instance.LogShowAd("Chartboost Reward Video");
             return;
         }
     }
@@ -262,21 +262,21 @@ public class Native
             if (adType.Equals("E") && eccAds.CanShow())
             {
                 eccAds.ShowAd();
-                MonoBehaviourSingleton<FlurryLogic>.Instance.LogShowAd("EccAds");
+                FlurryLogic.Instance.LogShowAd("EccAds");
                 break;
             }
             else if (adType.Equals("U") && ServicesNative.IsRewardedVideo())
             {
                 Debug.Log("Unity Interstitial Reward Video");
                 ServicesNative.ShowInterstitial();
-                MonoBehaviourSingleton<FlurryLogic>.Instance.LogShowAd("Unity Interstitial");
+                FlurryLogic.Instance.LogShowAd("Unity Interstitial");
                 break;
             }
             else if (adType.Equals("C") && ChartboostNative.ShowInterstitial())
             {
                 Audio.Mute();
                 Debug.Log("Interstitial Chartboost");
-                MonoBehaviourSingleton<FlurryLogic>.Instance.LogShowAd("Interstitial Chartboost");
+                FlurryLogic.Instance.LogShowAd("Interstitial Chartboost");
                 break;
             }
         }

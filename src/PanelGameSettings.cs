@@ -177,7 +177,7 @@ public class PanelGameSettings : PanelMain {
 	/// </summary>
 	private void	ChangeFacebook() {
 		if (FacebookNative.IsConnected() == false) {
-			MonoBehaviourSingleton<FacebookNative>.Instance.Connect();
+			FacebookNative.Instance.Connect();
 		} else {
 			Player.mFacebook = false;
 			FacebookNative.Disconnect();

@@ -152,7 +152,7 @@ public class PanelLeftRepair : PanelSide {
 			Player.SetCash(-mCoins);
 			CoinsEvent();	
 		} else {
-			MonoBehaviourSingleton<FlurryLogic>.Instance.LogCoinsSpent("Repair Parts", mCoins.ToString());
+			FlurryLogic.Instance.LogCoinsSpent("Repair Parts", mCoins.ToString());
             Player.BuyByCoins(mCoins, CoinsEvent);
 		}
 	}

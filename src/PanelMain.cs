@@ -96,7 +96,7 @@ public class PanelMain : MonoBehaviour {
 		Interface.mPanelBottom.SetHomeActive(true);
 
 		if (mPanelChildSelected is PanelCoins)
-			MonoBehaviourSingleton<FlurryLogic>.Instance.LogEnterCoinsShop("Settings Menu");
+			FlurryLogic.Instance.LogEnterCoinsShop("Settings Menu");
 
 	}
 	

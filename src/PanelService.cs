@@ -517,7 +517,7 @@ public class PanelService : PanelMain
         }
         else
         {
-            MonoBehaviourSingleton<FlurryLogic>.Instance.LogCoinsSpent("Discover broken parts", string.Empty);
+            FlurryLogic.Instance.LogCoinsSpent("Discover broken parts", string.Empty);
             // CoinsEvent runs only when the coin purchase succeeds; no failure callback is given.
             Player.BuyByCoins(Helper.IsWindowsPhone() ? 10 : 1, CoinsEvent, null);
         }

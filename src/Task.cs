@@ -99,7 +99,7 @@ public class Task
         }
 
         Player.SetTask();
-        MonoBehaviourSingleton<FlurryLogic>.Instance.LogTaskComplete(mData);
+        FlurryLogic.Instance.LogTaskComplete(mData);
         // The task leaves both the list and the panel. Done must not be called while SetOrder or
         // the other loops are enumerating mList, or enumeration fails.
         mList.Remove(this);

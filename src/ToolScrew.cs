@@ -162,7 +162,7 @@ public class ToolScrew : MonoBehaviour
 
         // Panel right single
         Interface.mPanelRightSingle.Show();
-        Interface.mPanelRightSingle.onClick(new PanelRightSingle.EventClick(Hide));
+        Interface.mPanelRightSingle.onClick(Hide);
     }
 
     // Show with selected wrench

@@ -174,7 +174,7 @@ public class UnitRepair : MonoBehaviour
         Interface.mPanelTop.SetButtons(false, 2);
         Interface.HideTextDown();
         Interface.mPanelRightSingle.Show();
-        Interface.mPanelRightSingle.onClick(new PanelRightSingle.EventClick(Hide));
+        Interface.mPanelRightSingle.onClick(Hide);
 
         TutorialRepair.Start();
 

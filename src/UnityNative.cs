@@ -276,7 +276,7 @@ public class UnityNative : MonoBehaviour
                     onEventRankConnected();
                 }
 
-                MonoBehaviourSingleton<FlurryLogic>.Instance.LogGameCenter("Conntect", "Success");
+                FlurryLogic.Instance.LogGameCenter("Conntect", "Success");
                 break;
 
             case "Disconnected":

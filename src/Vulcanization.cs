@@ -146,7 +146,7 @@ public class Vulcanization : MonoBehaviour
         TutorialVulcanization.Start();
 
         Interface.mPanelRightSingle.Show();
-        Interface.mPanelRightSingle.onClick(new PanelRightSingle.EventClick(Hide));
+        Interface.mPanelRightSingle.onClick(Hide);
     }
 
     private void SetTireShader(Renderer tire, bool transparent)
