@@ -26,10 +26,7 @@ public class CarBuilder : MonoBehaviour
     name = string.Empty;
     GameObject go = GameObject.Find(car_name);
     name = car_name;
-    if (go != gameObject)
-      {
-      DestroyImmediate(go); 
-      }
+    DestroyImmediate(go);
 
     mCar = new GameObject(name);
     mBody = new GameObject("Body");

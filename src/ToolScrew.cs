@@ -210,8 +210,8 @@ public class ToolScrew : MonoBehaviour
         mWrenchSocket.gameObject.SetActive(false);
         mWrenchSocketSet.gameObject.SetActive(false);
 
-        // The enum order is relied on here: values below Normal_Max are treated as flat wrenches, the rest
-        // as socket wrenches.
+        // The enum order is relied on here: values below Normal_Max are treated as flat wrenches, the
+        // rest as socket wrenches.
         if (mUnit.mData.mWrench < WrenchState.Normal_Max)
         {
             // Each wrench has three children, one per toolbox set; only the child at index
